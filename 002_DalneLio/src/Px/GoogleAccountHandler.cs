@@ -1,0 +1,53 @@
+using UnityEngine;
+using UnityEngine.Events;
+
+namespace DalneLio.Px
+{
+    public class GoogleAccountHandler : AbstractAccountHandler
+    {
+        public override string GetLoginMethondName()
+        {
+            return TxtConst.Instance.GoogleLoginMethond;
+        }
+
+        public override string GetPlatformInfo()
+        {
+            return "google";
+        }
+
+        public override void Init()
+        {
+            base.Init();
+            SA_Singleton<DJGooglePlayManager>.Instance.InitGooglePlay();
+        }
+
+        public override string GetAccountConnectTips()
+        {
+            return TxtConst.Instance.ConnectGoogleServerTips;
+        }
+
+        public override void ConnectAccount(UnityAction<ResponseInfo, string> callBack)
+        {
+            SA_Singleton<DJGooglePlayManager>.Instance.ConnectGooglePlay(
+                (isSuccess, playerInfo, respInfo) =>
+                {
+                    if (isSuccess)
+                    {
+                        callBack.SafeInvoke(ResponseInfo.SuccessCreate(),playerInfo.playerId);
+                    }
+                    else
+                    {
+                        if (respInfo.Equals(GP_ConnectionResultCode.CANCELED.ToString()))
+                        {
+                            callBack.SafeInvoke(ResponseInfo.ClientForbiddenCreate(TxtConst.Instance.LoginCancel), string.Empty);
+                        }
+                        else
+                        {
+                            callBack.SafeInvoke(ResponseInfo.ClientForbiddenCreate(respInfo), string.Empty);
+                        }
+                    }
+                }
+            );
+        }
+    }
+}

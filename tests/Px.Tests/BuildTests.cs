@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using Xunit;
 
 namespace Px.Tests
@@ -5,9 +7,15 @@ namespace Px.Tests
     public class BuildTests
     {
         [Fact]
-        public void PlayStarts()
+        public void PlayRunsCommands()
         {
-            Assert.Equal(0, Play.Program.Main(new string[0]));
+            UnityEngine.EngineHost.Reset();
+            var was = Console.Out;
+            var o = new StringWriter();
+            Console.SetOut(o);
+            try { Play.Program.Execute("frames 3"); }
+            finally { Console.SetOut(was); }
+            Assert.Equal("frame 3, time 0.10", o.ToString().Trim());
         }
     }
 }

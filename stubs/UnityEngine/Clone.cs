@@ -1,0 +1,108 @@
+// Stand-in for Unity's Instantiate: clones a GameObject tree through its serialized fields (public or
+// [SerializeField]), with references into the original tree pointing into the clone.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using UnityEngine.Events;
+
+namespace UnityEngine
+{
+    internal static class Clone
+    {
+        static readonly object Skip = new object();
+
+        internal static Object Of(Object original, Transform parent)
+        {
+            if (original is GameObject g) return Tree(g, parent);
+            if (original is Component c)
+            {
+                var root = Tree(c.gameObject, parent);
+                return root.transform.Tree().SelectMany(t => t.go.components).First(x => x.GetType() == c.GetType() &&
+                    Path(x.transform, root.transform) == Path(c.transform, c.gameObject.transform) &&
+                    x.gameObject.components.IndexOf(x) == c.gameObject.components.IndexOf(c));
+            }
+            var o = (Object)Activator.CreateInstance(original.GetType(), true);
+            CopyFields(original, o, new Dictionary<Object, Object>(), 0);
+            o.name = original.name + "(Clone)";
+            return o;
+        }
+
+        static string Path(Transform t, Transform root) { return t == root ? "" : Path(t.parentT, root) + "/" + t.go.name; }
+
+        static GameObject Tree(GameObject src, Transform parent)
+        {
+            var map = new Dictionary<Object, Object>();
+            var dst = Build(src, map);
+            dst.name = src.name + "(Clone)";
+            foreach (var kv in map.Where(kv => kv.Key is Component).ToArray()) CopyFields(kv.Key, kv.Value, map, 0);
+            if (parent != null) { dst.transform.parentT = parent; parent.children.Add(dst.transform); }
+            else EngineHost.AddRoot(dst);
+            EngineHost.Activate(dst);
+            return dst;
+        }
+
+        static GameObject Build(GameObject src, Dictionary<Object, Object> map)
+        {
+            var dst = new GameObject(src.name, false);
+            dst.SetActiveRaw(src.activeSelf);
+            dst.tag = src.tag; dst.layer = src.layer;
+            map[src] = dst;
+            foreach (var c in src.components)
+            {
+                var d = (Component)Activator.CreateInstance(c.GetType(), true);
+                dst.Attach(d);
+                map[c] = d;
+            }
+            foreach (var child in src.transform.children)
+            {
+                var cd = Build(child.go, map);
+                cd.transform.parentT = dst.transform;
+                dst.transform.children.Add(cd.transform);
+            }
+            return dst;
+        }
+
+        internal static IEnumerable<FieldInfo> Serialized(Type t)
+        {
+            for (; t != null && t != typeof(Object) && t != typeof(object); t = t.BaseType)
+                foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    if (!f.IsInitOnly && !f.IsDefined(typeof(NonSerializedAttribute), false) && (f.IsPublic || f.IsDefined(typeof(SerializeField), false))) yield return f;
+        }
+
+        static void CopyFields(object src, object dst, Dictionary<Object, Object> map, int depth)
+        {
+            foreach (var f in Serialized(src.GetType()))
+            {
+                var v = Map(f.GetValue(src), map, depth);
+                if (v != Skip) f.SetValue(dst, v);
+            }
+        }
+
+        static object Map(object v, Dictionary<Object, Object> map, int depth)
+        {
+            if (v == null) return null;
+            if (v is Object o) return map.TryGetValue(o, out var m) ? m : o;
+            var t = v.GetType();
+            if (t.IsValueType || v is string) return v;
+            if (depth > 7) return Skip;
+            if (v is Array a)
+            {
+                var r = Array.CreateInstance(t.GetElementType(), a.Length);
+                for (int i = 0; i < a.Length; i++) r.SetValue(Map(a.GetValue(i), map, depth + 1), i);
+                return r;
+            }
+            if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>))
+            {
+                var r = (IList)Activator.CreateInstance(t);
+                foreach (var x in (IList)v) r.Add(Map(x, map, depth + 1));
+                return r;
+            }
+            if (!t.IsDefined(typeof(SerializableAttribute), false) && !(v is UnityEventBase)) return Skip;
+            var d = Activator.CreateInstance(t, true);
+            CopyFields(v, d, map, depth + 1);
+            return d;
+        }
+    }
+}

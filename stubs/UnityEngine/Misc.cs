@@ -1,0 +1,144 @@
+// Stand-in for UnityEngine's small services: Debug, Time, Application, SystemInfo,
+// serialization attributes, yield instructions, and asset types (TextAsset, Sprite, Texture2D).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+
+namespace UnityEngine
+{
+    public static class Debug
+    {
+        public static void Log(object message) { EngineHost.Write("Log", message); }
+        public static void LogWarning(object message) { EngineHost.Write("Warning", message); }
+        public static void LogError(object message) { EngineHost.Write("Error", message); }
+        public static void LogException(Exception e) { EngineHost.Write("Exception", e); }
+        public static void LogFormat(string format, params object[] args) { Log(string.Format(format, args)); }
+        public static void LogErrorFormat(string format, params object[] args) { LogError(string.Format(format, args)); }
+    }
+
+    public static class Time
+    {
+        public static float time { get { return EngineHost.time; } }
+        public static float unscaledTime { get { return EngineHost.time; } }
+        public static float deltaTime { get { return EngineHost.deltaTime; } }
+        public static float unscaledDeltaTime { get { return EngineHost.deltaTime; } }
+        public static float realtimeSinceStartup { get { return EngineHost.time; } }
+        public static int frameCount { get { return EngineHost.frameCount; } }
+        public static float timeScale = 1f;
+    }
+
+    public static class Application
+    {
+        public static bool isPlaying { get { return true; } }
+        public static string persistentDataPath { get { Directory.CreateDirectory(EngineHost.DataPath); return EngineHost.DataPath; } }
+        public static string dataPath { get { return AppContext.BaseDirectory; } }
+        public static string streamingAssetsPath { get { return EngineHost.ResourceRoots.FirstOrDefault(); } }
+        public static event Action quitting;
+        public static event Func<bool> wantsToQuit;
+        public static void Quit()
+        {
+            if (wantsToQuit != null && wantsToQuit.GetInvocationList().Any(f => !((Func<bool>)f)())) return;
+            QuitNow();
+        }
+        internal static void QuitNow()
+        {
+            if (EngineHost.quit) return;
+            EngineHost.quit = true;
+            foreach (var c in EngineHost.AllObjects().SelectMany(g => g.components).OfType<MonoBehaviour>().ToArray()) EngineHost.Send(c, "OnApplicationQuit");
+            quitting?.Invoke();
+        }
+        public static void OpenURL(string url) { EngineHost.OpenedUrls.Add(url); Debug.Log("OpenURL " + url); }
+        internal static void ClearHooks() { quitting = null; wantsToQuit = null; }
+    }
+
+    [AttributeUsage(AttributeTargets.Field)] public sealed class SerializeField : Attribute { }
+    [AttributeUsage(AttributeTargets.Field)] public sealed class HideInInspector : Attribute { }
+    [AttributeUsage(AttributeTargets.Field)] public sealed class HeaderAttribute : Attribute { public HeaderAttribute(string header) { } }
+    [AttributeUsage(AttributeTargets.Field)] public sealed class TooltipAttribute : Attribute { public TooltipAttribute(string tooltip) { } }
+    [AttributeUsage(AttributeTargets.Field)] public sealed class RangeAttribute : Attribute { public RangeAttribute(float min, float max) { } }
+    [AttributeUsage(AttributeTargets.Class)] public sealed class AddComponentMenu : Attribute { public AddComponentMenu(string menuName) { } }
+    [AttributeUsage(AttributeTargets.Class)] public sealed class DisallowMultipleComponent : Attribute { }
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public sealed class RequireComponent : Attribute
+    {
+        public Type m_Type0, m_Type1;
+        public RequireComponent(Type requiredComponent) { m_Type0 = requiredComponent; }
+        public RequireComponent(Type requiredComponent, Type requiredComponent2) { m_Type0 = requiredComponent; m_Type1 = requiredComponent2; }
+    }
+
+    public class YieldInstruction { }
+    public sealed class WaitForSeconds : YieldInstruction
+    {
+        internal float seconds;
+        public WaitForSeconds(float seconds) { this.seconds = seconds; }
+    }
+    public sealed class WaitForEndOfFrame : YieldInstruction { }
+    public abstract class CustomYieldInstruction : IEnumerator
+    {
+        public abstract bool keepWaiting { get; }
+        public object Current { get { return null; } }
+        public bool MoveNext() { return keepWaiting; }
+        public virtual void Reset() { }
+    }
+    public sealed class WaitUntil : CustomYieldInstruction
+    {
+        readonly Func<bool> p;
+        public WaitUntil(Func<bool> predicate) { p = predicate; }
+        public override bool keepWaiting { get { return !p(); } }
+    }
+    public sealed class WaitWhile : CustomYieldInstruction
+    {
+        readonly Func<bool> p;
+        public WaitWhile(Func<bool> predicate) { p = predicate; }
+        public override bool keepWaiting { get { return p(); } }
+    }
+
+    public class AsyncOperation : YieldInstruction
+    {
+        internal int doneFrame;
+        public bool isDone { get { return EngineHost.frameCount >= doneFrame; } }
+        public float progress { get { return isDone ? 1f : 0f; } }
+    }
+
+    public class TextAsset : Object
+    {
+        readonly byte[] data;
+        public TextAsset(string text) : this(System.Text.Encoding.UTF8.GetBytes(text)) { }
+        internal TextAsset(byte[] data) { this.data = data; }
+        public string text { get { return System.Text.Encoding.UTF8.GetString(data).TrimStart('\uFEFF'); } }
+        public byte[] bytes { get { return data; } }
+    }
+
+    public class Texture : Object
+    {
+        public virtual int width { get; set; }
+        public virtual int height { get; set; }
+    }
+    public class Texture2D : Texture
+    {
+        public Texture2D(int width, int height) { this.width = width; this.height = height; }
+    }
+
+    public class Sprite : Object
+    {
+        public Texture2D texture { get; private set; }
+        public Rect rect { get; private set; }
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
+        {
+            return new Sprite { texture = texture, rect = rect, name = texture == null ? "" : texture.name };
+        }
+        // a blank placeholder for missing art, named like the asset
+        internal static Sprite Blank(string name)
+        {
+            var t = new Texture2D(100, 100) { name = name };
+            return new Sprite { texture = t, rect = new Rect(0, 0, 100, 100), name = name };
+        }
+    }
+
+    public static class SystemInfo
+    {
+        public static string deviceUniqueIdentifier { get { return EngineHost.DeviceId; } }
+    }
+}

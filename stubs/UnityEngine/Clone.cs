@@ -15,10 +15,10 @@ namespace UnityEngine
 
         internal static Object Of(Object original, Transform parent)
         {
-            if (original is GameObject g) return Tree(g, parent);
+            if (original is GameObject g) return Tree(g, parent, true);
             if (original is Component c)
             {
-                var root = Tree(c.gameObject, parent);
+                var root = Tree(c.gameObject, parent, true);
                 return root.transform.Tree().SelectMany(t => t.go.components).First(x => x.GetType() == c.GetType() &&
                     Path(x.transform, root.transform) == Path(c.transform, c.gameObject.transform) &&
                     x.gameObject.components.IndexOf(x) == c.gameObject.components.IndexOf(c));
@@ -31,15 +31,16 @@ namespace UnityEngine
 
         static string Path(Transform t, Transform root) { return t == root ? "" : Path(t.parentT, root) + "/" + t.go.name; }
 
-        static GameObject Tree(GameObject src, Transform parent)
+        internal static GameObject Tree(GameObject src, Transform parent, bool live)
         {
             var map = new Dictionary<Object, Object>();
             var dst = Build(src, map);
             dst.name = src.name + "(Clone)";
             foreach (var kv in map.Where(kv => kv.Key is Component).ToArray()) CopyFields(kv.Key, kv.Value, map, 0);
             if (parent != null) { dst.transform.parentT = parent; parent.children.Add(dst.transform); }
-            else EngineHost.AddRoot(dst);
-            EngineHost.Activate(dst);
+            else if (live) EngineHost.AddRoot(dst);
+            else dst.asset = true;
+            if (live) EngineHost.Activate(dst);
             return dst;
         }
 

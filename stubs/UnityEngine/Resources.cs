@@ -74,9 +74,4 @@ namespace UnityEngine
             return null;
         }
     }
-
-    internal static class PrefabLoader
-    {
-        internal static GameObject Load(string file, string name) { return new GameObject(name, true); }
-    }
 }

@@ -1,0 +1,52 @@
+using System;
+using UnityEngine.Events;
+
+namespace DalneLio.Px
+{
+    public static class Extensions
+    {
+        #region 回调：为空时什么都不做
+        public static void SafeInvoke(this UnityAction action)
+        {
+            if (action != null) action();
+        }
+
+        public static void SafeInvoke<T0>(this UnityAction<T0> action, T0 arg0)
+        {
+            if (action != null) action(arg0);
+        }
+
+        public static void SafeInvoke<T0, T1>(this UnityAction<T0, T1> action, T0 arg0, T1 arg1)
+        {
+            if (action != null) action(arg0, arg1);
+        }
+
+        public static void SafeInvoke<T0, T1, T2>(this UnityAction<T0, T1, T2> action, T0 arg0, T1 arg1, T2 arg2)
+        {
+            if (action != null) action(arg0, arg1, arg2);
+        }
+
+        public static void SafeInvoke(this Action action)
+        {
+            if (action != null) action();
+        }
+        #endregion
+
+        #region string
+        public static bool IsNullOrEmpty(this string str)
+        {
+            return string.IsNullOrEmpty(str);
+        }
+
+        public static bool IsNOTNullOrEmpty(this string str)
+        {
+            return !string.IsNullOrEmpty(str);
+        }
+
+        public static string Formatted(this string format, params object[] args)
+        {
+            return string.Format(format, args);
+        }
+        #endregion
+    }
+}

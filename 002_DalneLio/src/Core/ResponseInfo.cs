@@ -1,0 +1,34 @@
+namespace DalneLio.Px
+{
+    public enum RequestStatus
+    {
+        SUCCESS = 1,
+        /// <summary>客户端拒绝（校验不过、网络忙等），Msg 里是给玩家看的提示</summary>
+        CLIENT_FORBIDDEN = 2,
+    }
+
+    /// <summary>
+    /// 一次请求的结果，回调给界面
+    /// </summary>
+    public class ResponseInfo
+    {
+        public RequestStatus Status;
+
+        public string Msg { get; set; }
+
+        public bool IsSuccess
+        {
+            get { return Status == RequestStatus.SUCCESS; }
+        }
+
+        public static ResponseInfo SuccessCreate()
+        {
+            return new ResponseInfo { Status = RequestStatus.SUCCESS, Msg = string.Empty };
+        }
+
+        public static ResponseInfo ClientForbiddenCreate(string msg)
+        {
+            return new ResponseInfo { Status = RequestStatus.CLIENT_FORBIDDEN, Msg = msg };
+        }
+    }
+}

@@ -72,6 +72,22 @@ namespace UnityEngine
                     if (!f.IsInitOnly && !f.IsDefined(typeof(NonSerializedAttribute), false) && (f.IsPublic || f.IsDefined(typeof(SerializeField), false))) yield return f;
         }
 
+        // Unity's serializer leaves no serialized string, array, list or [Serializable] class field null.
+        internal static void Init(object o, int depth)
+        {
+            foreach (var f in Serialized(o.GetType()))
+            {
+                var t = f.FieldType;
+                if (f.GetValue(o) != null || t.IsValueType) continue;
+                bool list = t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>);
+                bool plain = !t.IsGenericType && !t.IsAbstract && t.IsDefined(typeof(SerializableAttribute), false) && !typeof(Object).IsAssignableFrom(t)
+                    && !typeof(Delegate).IsAssignableFrom(t) && t.Namespace?.StartsWith("System") != true && t.GetConstructor(Type.EmptyTypes) != null;
+                object v = t == typeof(string) ? "" : t.IsArray ? Array.CreateInstance(t.GetElementType(), 0) : list || (plain && depth < 7) ? Activator.CreateInstance(t) : null;
+                if (plain && v != null) Init(v, depth + 1);
+                if (v != null) f.SetValue(o, v);
+            }
+        }
+
         static void CopyFields(object src, object dst, Dictionary<Object, Object> map, int depth)
         {
             foreach (var f in Serialized(src.GetType()))

@@ -75,6 +75,19 @@ namespace UnityEngine
             do Step(); while (clock < end);
         }
         public static void Quit() { Application.Quit(); }
+        /// <summary>A touch on the object: enter, down, (held for the seconds, frames running), up, click, exit.</summary>
+        public static void Tap(GameObject go, float holdSeconds = 0) { EventSystems.Pointer.Press(go, holdSeconds); }
+        /// <summary>A drag on the object by delta, spread over the frames: down, begin drag, drags, end drag, up.</summary>
+        public static void Drag(GameObject go, Vector2 delta, int frames = 5) { EventSystems.Pointer.Drag(go, delta, frames); }
+        /// <summary>The Graphic's vertices (triangle stream, 6 a quad) after its mesh modifiers; rebuilt if dirty.</summary>
+        public static List<UI.UIVertex> Vertices(UI.Graphic g) { return g.IsDirty || g.mesh.Count == 0 ? g.Rebuild() : g.mesh; }
+        /// <summary>The object at "Root/Child/..." in the scene, active or not.</summary>
+        public static GameObject Find(string path)
+        {
+            var parts = path.Split(new[] { '/' }, 2);
+            var t = Roots.Where(g => g.name == parts[0]).Select(g => parts.Length == 1 ? g.transform : g.transform.Find(parts[1])).FirstOrDefault(x => x != null);
+            return t == null ? null : t.gameObject;
+        }
         /// <summary>The root GameObjects of the scene.</summary>
         public static IList<GameObject> RootObjects { get { return Roots.AsReadOnly(); } }
 

@@ -65,6 +65,7 @@ namespace UnityEngine
                     if (t != null && GetComponent(t) == null) AddComponent(t);
             if (typeof(Transform).IsAssignableFrom(type) && type.IsInstanceOfType(transform)) return transform;
             var c = (Component)Activator.CreateInstance(type, true);
+            Clone.Init(c, 0);
             Attach(c);
             if (!IsAsset && activeInHierarchy) EngineHost.Wake(c);
             return c;

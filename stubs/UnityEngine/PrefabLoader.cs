@@ -64,10 +64,27 @@ namespace UnityEngine
         internal static Type TypeOf(string name)
         {
             if (types.TryGetValue(name, out var t)) return t;
-            var all = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(x => x != null).ToArray(); } })
+            var all = Assemblies().SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(x => x != null).ToArray(); } })
                 .Where(x => typeof(Component).IsAssignableFrom(x)).ToList();
             t = all.FirstOrDefault(x => x.FullName == name) ?? all.FirstOrDefault(x => x.Name == name) ?? throw new TypeLoadException("no component type " + name);
             return types[name] = t;
+        }
+
+        // the loaded assemblies and those they reference (the game's own may not be loaded yet)
+        static IEnumerable<Assembly> Assemblies()
+        {
+            var seen = new Dictionary<string, Assembly>();
+            var todo = new Stack<Assembly>(AppDomain.CurrentDomain.GetAssemblies());
+            while (todo.Count > 0)
+            {
+                var a = todo.Pop();
+                if (seen.ContainsKey(a.FullName)) continue;
+                seen[a.FullName] = a;
+                foreach (var r in a.GetReferencedAssemblies())
+                    if (!seen.ContainsKey(r.FullName) && !r.Name.StartsWith("System") && !r.Name.StartsWith("Microsoft"))
+                        try { todo.Push(Assembly.Load(r)); } catch (Exception) { }
+            }
+            return seen.Values;
         }
 
         static void Apply(object target, JObject values, GameObject root)

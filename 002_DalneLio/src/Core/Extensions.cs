@@ -1,5 +1,7 @@
 using System;
+using UnityEngine;
 using UnityEngine.Events;
+using UnityEngine.UI;
 
 namespace DalneLio.Px
 {
@@ -46,6 +48,41 @@ namespace DalneLio.Px
         public static string Formatted(this string format, params object[] args)
         {
             return string.Format(format, args);
+        }
+        #endregion
+        #region GameObject / Transform
+        public static void RemoveAllChild(this Transform parent)
+        {
+            for (int i = 0; i < parent.childCount; i++)
+            {
+                UnityEngine.Object.Destroy(parent.GetChild(i).gameObject);
+            }
+        }
+
+        public static void RemoveAllChildren(this GameObject parent)
+        {
+            parent.transform.RemoveAllChild();
+        }
+
+        /// <summary>
+        /// 按钮不可用时整体置灰
+        /// </summary>
+        public static void SetChildUIToGrayColor(this GameObject go)
+        {
+            SetChildUIColor(go, new Color(0.5f, 0.5f, 0.5f, 1f));
+        }
+
+        public static void SetChildUIToNormalColor(this GameObject go)
+        {
+            SetChildUIColor(go, Color.white);
+        }
+
+        private static void SetChildUIColor(GameObject go, Color color)
+        {
+            foreach (Graphic graphic in go.GetComponentsInChildren<Graphic>())
+            {
+                graphic.color = new Color(color.r, color.g, color.b, graphic.color.a);
+            }
         }
         #endregion
     }

@@ -1,6 +1,6 @@
-using pb = global::Google.ProtocolBuffersLite;
-using pbc = global::Google.ProtocolBuffersLite.Collections;
-using pbd = global::Google.ProtocolBuffersLite.Descriptors;
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace com.zenvovex.px.protocol.protobuf {
 

@@ -154,7 +154,7 @@ namespace com.zenvovex.px.protocol.protobuf {
     
     static MultiDrawReq() {
       // Makes sure PBMessage's type initializer has run before this class is used.
-      object.ReferenceEquals(global::PBMessage.Descriptor, null);
+      object.ReferenceEquals(global::com.zenvovex.px.protocol.protobuf.PBMessage.Descriptor, null);
     }
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

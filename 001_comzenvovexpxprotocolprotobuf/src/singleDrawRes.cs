@@ -183,7 +183,7 @@ namespace com.zenvovex.px.protocol.protobuf {
     static SingleDrawRes() {
       // Reading a static member of PBMessage makes sure its type initializer has run before this
       // class is first used.
-      object.ReferenceEquals(global::PBMessage.Descriptor, null);
+      object.ReferenceEquals(global::com.zenvovex.px.protocol.protobuf.PBMessage.Descriptor, null);
     }
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -5,39 +5,6 @@ using pb = global::Google.ProtocolBuffers;
 namespace com.zenvovex.px.protocol.protobuf {
   // Payloads that only PBMessage names: no fields yet. The base classes' defaults write nothing and
   // skip every field on parsing; a payload that gains fields gets its own file in the full style.
-  public sealed partial class ErrorRes : pb::GeneratedMessageLite<ErrorRes, ErrorRes.Builder> {
-    private static readonly ErrorRes defaultInstance = new ErrorRes();
-    public static pb::GeneratedExtensionLite<Message, ErrorRes> Msg;
-    static ErrorRes() { object.ReferenceEquals(PBMessage.Descriptor, null); }
-    public static ErrorRes DefaultInstance { get { return defaultInstance; } }
-    public override ErrorRes DefaultInstanceForType { get { return defaultInstance; } }
-    public sealed partial class Builder : pb::GeneratedBuilderLite<ErrorRes, Builder> {
-      public override ErrorRes DefaultInstanceForType { get { return defaultInstance; } }
-    }
-  }
-
-  public sealed partial class LoginReq : pb::GeneratedMessageLite<LoginReq, LoginReq.Builder> {
-    private static readonly LoginReq defaultInstance = new LoginReq();
-    public static pb::GeneratedExtensionLite<Message, LoginReq> Msg;
-    static LoginReq() { object.ReferenceEquals(PBMessage.Descriptor, null); }
-    public static LoginReq DefaultInstance { get { return defaultInstance; } }
-    public override LoginReq DefaultInstanceForType { get { return defaultInstance; } }
-    public sealed partial class Builder : pb::GeneratedBuilderLite<LoginReq, Builder> {
-      public override LoginReq DefaultInstanceForType { get { return defaultInstance; } }
-    }
-  }
-
-  public sealed partial class LoginRes : pb::GeneratedMessageLite<LoginRes, LoginRes.Builder> {
-    private static readonly LoginRes defaultInstance = new LoginRes();
-    public static pb::GeneratedExtensionLite<Message, LoginRes> Msg;
-    static LoginRes() { object.ReferenceEquals(PBMessage.Descriptor, null); }
-    public static LoginRes DefaultInstance { get { return defaultInstance; } }
-    public override LoginRes DefaultInstanceForType { get { return defaultInstance; } }
-    public sealed partial class Builder : pb::GeneratedBuilderLite<LoginRes, Builder> {
-      public override LoginRes DefaultInstanceForType { get { return defaultInstance; } }
-    }
-  }
-
   public sealed partial class NewDayNotice : pb::GeneratedMessageLite<NewDayNotice, NewDayNotice.Builder> {
     private static readonly NewDayNotice defaultInstance = new NewDayNotice();
     public static pb::GeneratedExtensionLite<Message, NewDayNotice> Msg;

@@ -1,3 +1,5 @@
+using com.zenvovex.px.protocol.protobuf;
+
 namespace DalneLio.Px
 {
     public enum RequestStatus
@@ -5,6 +7,8 @@ namespace DalneLio.Px
         SUCCESS = 1,
         /// <summary>客户端拒绝（校验不过、网络忙等），Msg 里是给玩家看的提示</summary>
         CLIENT_FORBIDDEN = 2,
+        /// <summary>服务器回复了 ErrorRes</summary>
+        SERVER_ERROR = 3,
     }
 
     /// <summary>
@@ -19,6 +23,28 @@ namespace DalneLio.Px
         public bool IsSuccess
         {
             get { return Status == RequestStatus.SUCCESS; }
+        }
+
+        public ResponseInfo()
+        {
+        }
+
+        /// <summary>
+        /// 服务器的回复：带 ErrorRes 的是错误
+        /// </summary>
+        public ResponseInfo(Message msg)
+        {
+            if (msg.HasExtension(ErrorRes.Msg))
+            {
+                ErrorRes error = msg.GetExtension(ErrorRes.Msg);
+                Status = RequestStatus.SERVER_ERROR;
+                Msg = error.HasErrorInfo ? error.ErrorInfo : ErrorConst.NetBuzy;
+            }
+            else
+            {
+                Status = RequestStatus.SUCCESS;
+                Msg = string.Empty;
+            }
         }
 
         public static ResponseInfo SuccessCreate()

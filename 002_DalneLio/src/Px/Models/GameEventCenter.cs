@@ -1,0 +1,16 @@
+namespace DalneLio.Px
+{
+    /// <summary>
+    /// 游戏事件中心，登陆时初始化一次
+    /// </summary>
+    public class GameEventCenter : Singleton<GameEventCenter>
+    {
+        public bool IsReady;
+
+        public void Init()
+        {
+            IsReady = true;
+            Debug.ModelLog("GameEventCenter Init");
+        }
+    }
+}

@@ -1,0 +1,163 @@
+// Stands in for the game's logic server (TCP on 127.0.0.1): length-delimited protocol Messages, dispatched by Cmd.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using com.zenvovex.px.protocol.protobuf;
+using Google.ProtocolBuffers;
+using Newtonsoft.Json.Linq;
+
+namespace Px.Servers
+{
+    /// <summary>A request handler of the logic server, found by reflection: [Handles(Cmds.X)] Message X(Session s, Message request).</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public sealed class HandlesAttribute : Attribute
+    {
+        public readonly int Cmd;
+        public HandlesAttribute(int cmd) { Cmd = cmd; }
+    }
+
+    /// <summary>
+    /// Each request goes to Handlers[cmd] (filled from the [Handles] methods of this partial class: one file per area,
+    /// or set directly); what it returns is sent back (null: nothing). A request before login gets the error reply.
+    /// </summary>
+    public sealed partial class LogicServer : IDisposable
+    {
+        public const int ErrNoHandler = 1, ErrNotLoggedIn = 2, ErrBadToken = 3;
+
+        public readonly Dictionary<int, Func<Session, Message, Message>> Handlers = new Dictionary<int, Func<Session, Message, Message>>();
+        public readonly PlayerStore Store;
+        public readonly int Port;
+        readonly TcpListener listener;
+        readonly List<Session> sessions = new List<Session>();
+        static readonly ExtensionRegistry Registry = CreateRegistry();
+
+        public LogicServer(PlayerStore store, int port)
+        {
+            Store = store;
+            foreach (var m in GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+            {
+                var h = m.GetCustomAttribute<HandlesAttribute>();
+                if (h != null) Handlers[h.Cmd] = (Func<Session, Message, Message>)m.CreateDelegate(typeof(Func<Session, Message, Message>), this);
+            }
+            listener = new TcpListener(IPAddress.Loopback, port);
+            listener.Start();
+            Port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            new Thread(Accept) { IsBackground = true }.Start();
+        }
+
+        static ExtensionRegistry CreateRegistry()
+        {
+            var r = ExtensionRegistry.CreateInstance();
+            PBMessage.RegisterAllExtensions(r);
+            return r;
+        }
+
+        void Accept()
+        {
+            while (true)
+            {
+                TcpClient client;
+                try { client = listener.AcceptTcpClient(); }
+                catch (Exception) { return; }
+                var s = new Session(client);
+                lock (sessions) sessions.Add(s);
+                new Thread(() => Serve(s)) { IsBackground = true }.Start();
+            }
+        }
+
+        void Serve(Session s)
+        {
+            try
+            {
+                while (true)
+                {
+                    Message request = Message.ParseDelimitedFrom(s.Stream, Registry);
+                    Message reply;
+                    if (request.Cmd != Cmds.LOGINREQ && s.Player == null) reply = Error(request.Cmd, ErrNotLoggedIn, "not logged in");
+                    else if (!Handlers.TryGetValue(request.Cmd, out var handler)) reply = Error(request.Cmd, ErrNoHandler, "no handler for " + request.Cmd);
+                    else lock (Store) reply = handler(s, request);
+                    if (reply != null) s.Send(reply);
+                }
+            }
+            catch (IOException) { }
+            catch (Exception e) { Console.Error.WriteLine("logic server: " + e.GetBaseException().Message); }
+            finally
+            {
+                lock (sessions) sessions.Remove(s);
+                s.Close();
+            }
+        }
+
+        public static Message Reply<T>(int cmd, GeneratedExtensionLite<Message, T> ext, T payload)
+        {
+            return Message.CreateBuilder().SetCmd(cmd).SetExtension(ext, payload).Build();
+        }
+
+        public static Message Error(int cmd, int code, string info)
+        {
+            return Reply(cmd, ErrorRes.Msg, ErrorRes.CreateBuilder().SetErrorCode(code).SetErrorInfo(info).Build());
+        }
+
+        /// <summary>Sends the notice to every logged-in player; returns how many got it.</summary>
+        public int Push<T>(int cmd, GeneratedExtensionLite<Message, T> ext, T payload)
+        {
+            Session[] targets;
+            lock (sessions) targets = sessions.Where(x => x.Player != null).ToArray();
+            foreach (var s in targets) s.Send(Reply(cmd, ext, payload));
+            return targets.Length;
+        }
+
+        /// <summary>The player's Role, built from its entry in the player file, with the server's time of now.</summary>
+        public Role BuildRole(JObject player)
+        {
+            var role = (JObject)player["role"].DeepClone();
+            var server = Store.Server;
+            long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            int date = (int)(now / 86400);
+            role["time"] = new JObject { ["date"] = date, ["time"] = (int)(now % 86400), ["startDate"] = date - (int)server["openDays"], ["dateLine"] = server["dateLine"] };
+            return ProtoJson.Build<Role>(role);
+        }
+
+        [Handles(Cmds.LOGINREQ)]
+        Message Login(Session s, Message request)
+        {
+            LoginReq req = request.GetExtension(LoginReq.Msg);
+            int roleId = Store.RoleOfToken(req.Token);
+            if (roleId == 0) return Error(request.Cmd, ErrBadToken, "token invalid");
+            s.Player = Store.Find(roleId);
+            s.RoleId = roleId;
+            var res = LoginRes.CreateBuilder().SetToken(Store.IssueChatToken(roleId)).SetRoleId((roleId ^ 0x5A5A5A5A).ToString("x8"))
+                .SetBestLevel(Store.Players.Max(p => (int)p["role"]["level"])).SetRole(BuildRole(s.Player));
+            return Reply(request.Cmd, LoginRes.Msg, res.Build());
+        }
+
+        public void Dispose()
+        {
+            listener.Stop();
+            lock (sessions) foreach (var s in sessions.ToArray()) s.Close();
+        }
+    }
+
+    /// <summary>One client connection; Player is its entry in the player file once logged in.</summary>
+    public sealed class Session
+    {
+        readonly TcpClient client;
+        public readonly NetworkStream Stream;
+        public JObject Player;
+        public int RoleId;
+
+        internal Session(TcpClient client) { this.client = client; Stream = client.GetStream(); }
+
+        public void Send(Message msg)
+        {
+            lock (this) msg.WriteDelimitedTo(Stream);
+        }
+
+        internal void Close() { client.Close(); }
+    }
+}

@@ -18,14 +18,14 @@ namespace Px.Servers
     {
         readonly HttpListener listener = new HttpListener();
         readonly PlayerStore store;
-        readonly string acceptedVersion;
         readonly Random random = new Random();
+        public string AcceptedVersion;
         public bool RegistrationOpen;
 
         public AccountServer(PlayerStore store, int port, string acceptedVersion, bool registrationOpen)
         {
             this.store = store;
-            this.acceptedVersion = acceptedVersion;
+            AcceptedVersion = acceptedVersion;
             RegistrationOpen = registrationOpen;
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
@@ -68,14 +68,14 @@ namespace Px.Servers
             form.TryGetValue("version", out string version);
             if (path == "getrole")
             {
-                if (version != acceptedVersion) return Status(3);
+                if (version != AcceptedVersion) return Status(3);
                 JObject player = store.Find(platform, account);
                 if (player != null) return LoggedIn(player);
                 return Status(RegistrationOpen ? 1 : 2);
             }
             if (path == "createrole")
             {
-                if (version != acceptedVersion) return Status(3);
+                if (version != AcceptedVersion) return Status(3);
                 form.TryGetValue("rolename", out string name);
                 if (string.IsNullOrWhiteSpace(name) || name.Trim() != name) return Status(4);
                 if (!RegistrationOpen) return Status(2);

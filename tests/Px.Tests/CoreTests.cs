@@ -39,5 +39,24 @@ namespace Px.Tests
             list.Sort();
             Assert.Equal(new[] { "c1", "a2", "b2" }, list.ConvertAll(m => m.Content));
         }
+        [Fact]
+        public void TemplatesBuildFromTheShippedTablesOnEveryLogin()
+        {
+            var o = Play("templates", "templates");
+            Assert.DoesNotContain("error", o);
+            Assert.Contains("HeroSlotsUnlockLevel 1,5,12,20,30", o);
+            Assert.Contains("diamondCost 2 SkillPoint: 10,20,40,80,160", o);
+            Assert.Contains("bluePayProduct 1 px.diamond.60: THB 30, VND 20000, IDR 15000", o);
+            Assert.Contains("bluePaySms VND: 10000,20000,50000,100000", o);
+        }
+
+        [Fact]
+        public void TimeRunsFromNetDataAndFiresOnlyPointsNotYetPast()
+        {
+            var o = Play("time init 20454 36000 20400 18000", "time at 36000", "time at 35000", "frames 1");
+            Assert.Contains("TimeOfDay 36000 (10:00:00), TimeOfServerDay 18000 (05:00:00), CurrentDateTime 2026-01-01 10:00:00, NowDateTimeWithEpoch 2026-01-01 05:00:00", o);
+            Assert.Contains("time point 36000 reached at 10:00:00", o);
+            Assert.DoesNotContain("time point 35000 reached", o);
+        }
     }
 }

@@ -44,8 +44,7 @@ namespace DalneLio.ConfigFileManager
         {
             if (type.IsEnum)
             {
-                // 枚举列可以写名字，也可以写数值
-                return value is string ? Enum.Parse(type, (string)value) : Enum.ToObject(type, value);
+                return Enum.ToObject(type, value);
             }
             if (type.IsArray)
             {

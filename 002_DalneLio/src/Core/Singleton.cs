@@ -10,7 +10,7 @@ namespace DalneLio
     }
 
     /// <summary>
-    /// 场景里的单例组件：找不到时新建一个常驻的GameObject挂上它
+    /// 场景里的单例组件：找不到时新建一个GameObject挂上它
     /// </summary>
     public class Singleton<T> : MonoBehaviour where T : MonoBehaviour
     {
@@ -26,9 +26,7 @@ namespace DalneLio
                     _instance = (T)FindObjectOfType(typeof(T));
                     if (_instance == null)
                     {
-                        GameObject go = new GameObject(typeof(T).Name);
-                        DontDestroyOnLoad(go);
-                        _instance = go.AddComponent<T>();
+                        _instance = new GameObject(typeof(T).Name).AddComponent<T>();
                     }
                 }
                 return _instance;

@@ -48,7 +48,6 @@ namespace UnityEngine
         {
             var dst = new GameObject(src.name, false);
             dst.SetActiveRaw(src.activeSelf);
-            dst.tag = src.tag; dst.layer = src.layer;
             map[src] = dst;
             foreach (var c in src.components)
             {

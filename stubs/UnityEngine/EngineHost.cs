@@ -98,10 +98,9 @@ namespace UnityEngine
             foreach (var b in all.Where(b => !b.started)) if (!b.destroyed && b.awoken && b.isActiveAndEnabled && !b.started) { b.started = true; Send(b, "Start"); }
             foreach (var b in all) if (!b.destroyed && b.started && b.isActiveAndEnabled) Send(b, "Update");
             Updated?.Invoke();
-            StepCoroutines(false);
+            StepCoroutines();
             foreach (var b in all) if (!b.destroyed && b.started && b.isActiveAndEnabled) Send(b, "LateUpdate");
             Rendering?.Invoke();
-            StepCoroutines(true);
             foreach (var d in destroys.Where(d => d.Value <= clock + 1e-6).ToArray()) { destroys.Remove(d); d.Key.DestroyNow(); }
         }
 
@@ -248,7 +247,7 @@ namespace UnityEngine
             foreach (var w in coroutines.ToArray()) if (!w.done && w.wait == co) Advance(w);
         }
 
-        static void StepCoroutines(bool endOfFrame)
+        static void StepCoroutines()
         {
             foreach (var co in coroutines.ToArray())
             {
@@ -257,11 +256,10 @@ namespace UnityEngine
                 bool ready;
                 switch (co.wait)
                 {
-                    case WaitForEndOfFrame _: ready = endOfFrame; break;
-                    case WaitForSeconds _: ready = !endOfFrame && clock >= co.resumeAt - 1e-6; break;
+                    case WaitForSeconds _: ready = clock >= co.resumeAt - 1e-6; break;
                     case Coroutine c: ready = c.done; break;
-                    case AsyncOperation a: ready = !endOfFrame && a.isDone; break;
-                    default: ready = !endOfFrame && frameCount >= co.resumeFrame; break;
+                    case AsyncOperation a: ready = a.isDone; break;
+                    default: ready = frameCount >= co.resumeFrame; break;
                 }
                 if (ready) Advance(co);
             }

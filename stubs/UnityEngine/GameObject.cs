@@ -11,8 +11,6 @@ namespace UnityEngine
         internal readonly List<Component> components = new List<Component>();
         internal bool asset;
         [SerializeField] bool m_IsActive = true;
-        public string tag = "Untagged";
-        public int layer;
 
         public GameObject() : this("New Game Object") { }
         public GameObject(string name) : this(name, new Type[0]) { }
@@ -34,7 +32,6 @@ namespace UnityEngine
         public bool activeSelf { get { return m_IsActive; } }
         public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
         public bool activeInHierarchy { get { var p = transform.parent; return m_IsActive && !destroyed && (p == null || p.go.activeInHierarchy); } }
-        public bool CompareTag(string t) { return tag == t; }
 
         internal void SetActiveRaw(bool value) { m_IsActive = value; }
         public void SetActive(bool value)
@@ -91,7 +88,6 @@ namespace UnityEngine
 
         public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
         public void SendMessage(string methodName, object value) { SendMessage(methodName, value, SendMessageOptions.RequireReceiver); }
-        public void SendMessage(string methodName, SendMessageOptions options) { SendMessage(methodName, null, options); }
         public void SendMessage(string methodName, object value, SendMessageOptions options)
         {
             if (!activeInHierarchy) return;
@@ -99,8 +95,6 @@ namespace UnityEngine
             foreach (var c in components.OfType<MonoBehaviour>().ToArray()) got |= EngineHost.Send(c, methodName, value);
             if (!got && options == SendMessageOptions.RequireReceiver) Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
-        public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void BroadcastMessage(string methodName, object value) { BroadcastMessage(methodName, value, SendMessageOptions.RequireReceiver); }
         public void BroadcastMessage(string methodName, object value, SendMessageOptions options)
         {
             bool got = false;
@@ -134,7 +128,6 @@ namespace UnityEngine
         internal readonly List<Transform> children = new List<Transform>();
         [SerializeField] protected Vector3 m_LocalPosition;
         [SerializeField] Vector3 m_LocalScale = Vector3.one;
-        [SerializeField] Vector3 m_LocalEulerAngles;
 
         internal virtual void CopyFrom(Transform o)
         {
@@ -143,7 +136,6 @@ namespace UnityEngine
             children.AddRange(o.children);
             foreach (var c in children) c.parentT = this;
             m_LocalScale = o.m_LocalScale;
-            m_LocalEulerAngles = o.m_LocalEulerAngles;
             localPosition = o.localPosition;
         }
 
@@ -155,7 +147,6 @@ namespace UnityEngine
 
         public virtual Vector3 localPosition { get { return m_LocalPosition; } set { m_LocalPosition = value; } }
         public Vector3 localScale { get { return m_LocalScale; } set { m_LocalScale = value; } }
-        public Vector3 localEulerAngles { get { return m_LocalEulerAngles; } set { m_LocalEulerAngles = value; } }
         public Vector3 lossyScale { get { var s = parentT == null ? Vector3.one : parentT.lossyScale; return Vector3.Scale(s, m_LocalScale); } }
         public Vector3 position
         {
@@ -167,15 +158,12 @@ namespace UnityEngine
             get { var m = Matrix4x4.TS(localPosition, m_LocalScale); return parentT == null ? m : parentT.localToWorldMatrix * m; }
         }
         public Matrix4x4 worldToLocalMatrix { get { return localToWorldMatrix.inverse; } }
-        public Vector3 TransformPoint(Vector3 p) { return localToWorldMatrix.MultiplyPoint(p); }
-        public Vector3 InverseTransformPoint(Vector3 p) { return worldToLocalMatrix.MultiplyPoint(p); }
 
         public Transform parent { get { return parentT; } set { SetParent(value, true); } }
         public Transform root { get { var t = this; while (t.parentT != null) t = t.parentT; return t; } }
         public int childCount { get { return children.Count; } }
         public Transform GetChild(int index) { return children[index]; }
         public IEnumerator GetEnumerator() { return children.ToList().GetEnumerator(); }
-        public bool IsChildOf(Transform p) { for (var t = this; t != null; t = t.parentT) if (t == p) return true; return false; }
 
         public Transform Find(string n)
         {
@@ -208,7 +196,6 @@ namespace UnityEngine
             if (nowActive && !wasActive) EngineHost.Activate(go);
             else if (!nowActive && wasActive) EngineHost.Deactivate(go, true);
         }
-        public int GetSiblingIndex() { return parentT == null ? EngineHost.Roots.IndexOf(go) : parentT.children.IndexOf(this); }
         public void SetSiblingIndex(int index)
         {
             if (parentT == null) return;
@@ -216,7 +203,6 @@ namespace UnityEngine
             parentT.children.Insert(Math.Max(0, Math.Min(index, parentT.children.Count)), this);
         }
         public void SetAsLastSibling() { SetSiblingIndex(int.MaxValue); }
-        public void SetAsFirstSibling() { SetSiblingIndex(0); }
     }
 
     public class RectTransform : Transform
@@ -232,8 +218,6 @@ namespace UnityEngine
         public Vector2 anchoredPosition { get { return m_AnchoredPosition; } set { m_AnchoredPosition = value; } }
         public Vector2 sizeDelta { get { return m_SizeDelta; } set { m_SizeDelta = value; } }
         public Vector2 pivot { get { return m_Pivot; } set { m_Pivot = value; } }
-        public Vector2 offsetMin { get { return m_AnchoredPosition - Vector2.Scale(m_SizeDelta, m_Pivot); } }
-        public Vector2 offsetMax { get { return m_AnchoredPosition + Vector2.Scale(m_SizeDelta, Vector2.one - m_Pivot); } }
 
         Rect ParentRect { get { return parentT is RectTransform p ? p.rect : new Rect(0, 0, 0, 0); } }
         Vector2 AnchorPoint
@@ -259,12 +243,5 @@ namespace UnityEngine
             get { var a = AnchorPoint + m_AnchoredPosition; return new Vector3(a.x, a.y, m_LocalPosition.z); }
             set { m_AnchoredPosition = (Vector2)value - AnchorPoint; m_LocalPosition.z = value.z; }
         }
-        public void SetSizeWithCurrentAnchors(RectTransform.Axis axis, float size)
-        {
-            var r = ParentRect;
-            if (axis == Axis.Horizontal) m_SizeDelta.x = size - r.width * (m_AnchorMax.x - m_AnchorMin.x);
-            else m_SizeDelta.y = size - r.height * (m_AnchorMax.y - m_AnchorMin.y);
-        }
-        public enum Axis { Horizontal, Vertical }
     }
 }

@@ -14,32 +14,23 @@ namespace UnityEngine
         public static void LogWarning(object message) { EngineHost.Write("Warning", message); }
         public static void LogError(object message) { EngineHost.Write("Error", message); }
         public static void LogException(Exception e) { EngineHost.Write("Exception", e); }
-        public static void LogFormat(string format, params object[] args) { Log(string.Format(format, args)); }
-        public static void LogErrorFormat(string format, params object[] args) { LogError(string.Format(format, args)); }
     }
 
     public static class Time
     {
         public static float time { get { return EngineHost.time; } }
-        public static float unscaledTime { get { return EngineHost.time; } }
         public static float deltaTime { get { return EngineHost.deltaTime; } }
         public static float unscaledDeltaTime { get { return EngineHost.deltaTime; } }
         public static float realtimeSinceStartup { get { return EngineHost.time; } }
-        public static int frameCount { get { return EngineHost.frameCount; } }
-        public static float timeScale = 1f;
     }
 
     public static class Application
     {
         public static bool isPlaying { get { return true; } }
         public static string persistentDataPath { get { Directory.CreateDirectory(EngineHost.DataPath); return EngineHost.DataPath; } }
-        public static string dataPath { get { return AppContext.BaseDirectory; } }
-        public static string streamingAssetsPath { get { return EngineHost.ResourceRoots.FirstOrDefault(); } }
         public static event Action quitting;
-        public static event Func<bool> wantsToQuit;
         public static void Quit()
         {
-            if (wantsToQuit != null && wantsToQuit.GetInvocationList().Any(f => !((Func<bool>)f)())) return;
             QuitNow();
         }
         internal static void QuitNow()
@@ -50,16 +41,12 @@ namespace UnityEngine
             quitting?.Invoke();
         }
         public static void OpenURL(string url) { EngineHost.OpenedUrls.Add(url); Debug.Log("OpenURL " + url); }
-        internal static void ClearHooks() { quitting = null; wantsToQuit = null; }
+        internal static void ClearHooks() { quitting = null; }
     }
 
     [AttributeUsage(AttributeTargets.Field)] public sealed class SerializeField : Attribute { }
-    [AttributeUsage(AttributeTargets.Field)] public sealed class HideInInspector : Attribute { }
     [AttributeUsage(AttributeTargets.Field)] public sealed class HeaderAttribute : Attribute { public HeaderAttribute(string header) { } }
-    [AttributeUsage(AttributeTargets.Field)] public sealed class TooltipAttribute : Attribute { public TooltipAttribute(string tooltip) { } }
-    [AttributeUsage(AttributeTargets.Field)] public sealed class RangeAttribute : Attribute { public RangeAttribute(float min, float max) { } }
     [AttributeUsage(AttributeTargets.Class)] public sealed class AddComponentMenu : Attribute { public AddComponentMenu(string menuName) { } }
-    [AttributeUsage(AttributeTargets.Class)] public sealed class DisallowMultipleComponent : Attribute { }
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public sealed class RequireComponent : Attribute
     {
@@ -74,25 +61,12 @@ namespace UnityEngine
         internal float seconds;
         public WaitForSeconds(float seconds) { this.seconds = seconds; }
     }
-    public sealed class WaitForEndOfFrame : YieldInstruction { }
     public abstract class CustomYieldInstruction : IEnumerator
     {
         public abstract bool keepWaiting { get; }
         public object Current { get { return null; } }
         public bool MoveNext() { return keepWaiting; }
         public virtual void Reset() { }
-    }
-    public sealed class WaitUntil : CustomYieldInstruction
-    {
-        readonly Func<bool> p;
-        public WaitUntil(Func<bool> predicate) { p = predicate; }
-        public override bool keepWaiting { get { return !p(); } }
-    }
-    public sealed class WaitWhile : CustomYieldInstruction
-    {
-        readonly Func<bool> p;
-        public WaitWhile(Func<bool> predicate) { p = predicate; }
-        public override bool keepWaiting { get { return p(); } }
     }
 
     public class AsyncOperation : YieldInstruction

@@ -85,7 +85,6 @@ namespace UnityEngine.UI
         }
 
         [SerializeField] Color m_Color = Color.white;
-        public bool raycastTarget = true;
         internal List<UIVertex> mesh = new List<UIVertex>();
 
         public virtual Color color { get { return m_Color; } set { m_Color = value; SetVerticesDirty(); } }
@@ -123,11 +122,8 @@ namespace UnityEngine.UI
 
     public class Image : MaskableGraphic
     {
-        public enum Type { Simple, Sliced, Tiled, Filled }
         [SerializeField] Sprite m_Sprite;
         [SerializeField] float m_FillAmount = 1f;
-        public Type type;
-        public bool preserveAspect;
         public Sprite sprite { get { return m_Sprite; } set { m_Sprite = value; SetAllDirty(); } }
         public float fillAmount { get { return m_FillAmount; } set { m_FillAmount = Mathf.Clamp01(value); SetVerticesDirty(); } }
         public void SetNativeSize()
@@ -212,18 +208,14 @@ namespace UnityEngine.UI
     {
         [Serializable] public class ToggleEvent : UnityEvent<bool> { }
         [SerializeField] bool m_IsOn;
-        [SerializeField] ToggleGroup m_Group;
         public ToggleEvent onValueChanged = new ToggleEvent();
-        public ToggleGroup group { get { return m_Group; } set { m_Group = value; } }
         public bool isOn
         {
             get { return m_IsOn; }
             set
             {
                 if (m_IsOn == value) return;
-                if (!value && m_Group != null && !m_Group.allowSwitchOff && !m_Group.AnyOtherOn(this)) return;
                 m_IsOn = value;
-                if (value && m_Group != null) m_Group.TurnOffOthers(this);
                 onValueChanged.Invoke(value);
             }
         }
@@ -231,14 +223,6 @@ namespace UnityEngine.UI
         {
             if (eventData.button == PointerEventData.InputButton.Left && IsActive() && IsInteractable()) isOn = !isOn;
         }
-    }
-
-    public class ToggleGroup : UIBehaviour
-    {
-        public bool allowSwitchOff;
-        IEnumerable<Toggle> Members { get { return EngineHost.AllObjects().SelectMany(g => g.GetComponents<Toggle>()).Where(t => t.group == this && t.IsActive()); } }
-        internal bool AnyOtherOn(Toggle t) { return Members.Any(m => m != t && m.isOn); }
-        internal void TurnOffOthers(Toggle t) { foreach (var m in Members.ToList()) if (m != t) m.isOn = false; }
     }
 
     public class Slider : Selectable
@@ -264,24 +248,19 @@ namespace UnityEngine.UI
                 onValueChanged.Invoke(v);
             }
         }
-        public float normalizedValue { get { return m_MaxValue == m_MinValue ? 0 : (value - m_MinValue) / (m_MaxValue - m_MinValue); } }
     }
 
     public class InputField : Selectable
     {
         [Serializable] public class OnChangeEvent : UnityEvent<string> { }
-        [Serializable] public class SubmitEvent : UnityEvent<string> { }
         [SerializeField] string m_Text = "";
-        public int characterLimit;
         public OnChangeEvent onValueChanged = new OnChangeEvent();
-        public SubmitEvent onEndEdit = new SubmitEvent();
         public string text
         {
             get { return m_Text; }
             set
             {
                 var v = value ?? "";
-                if (characterLimit > 0 && v.Length > characterLimit) v = v.Substring(0, characterLimit);
                 if (v == m_Text) return;
                 m_Text = v;
                 onValueChanged.Invoke(v);

@@ -33,7 +33,6 @@ namespace UnityEngine
         public static void Destroy(Object obj) { Destroy(obj, 0f); }
         public static void Destroy(Object obj, float t) { if (obj) EngineHost.ScheduleDestroy(obj, Time.time + t); }
         public static void DestroyImmediate(Object obj) { DestroyImmediate(obj, false); }
-        public static void DontDestroyOnLoad(Object target) { }
         public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) { if (obj) obj.DestroyNow(); }
 
         internal virtual void DestroyNow() { destroyed = true; }

@@ -80,11 +80,13 @@ namespace Play
             return go;
         }
 
-        // prints each public UnityEvent of the object's components as it fires
+        // prints each public UnityEvent of the components of the object (and of those above it, which may take its press) as it fires
         static void Traced(GameObject go, Action act)
         {
             var names = new Dictionary<UnityEventBase, string>();
-            foreach (var c in go.GetComponents<Component>())
+            var up = new List<Transform>();
+            for (var t = go.transform; t != null; t = t.parent) up.Add(t);
+            foreach (var c in up.SelectMany(t => t.GetComponents<Component>()))
             {
                 var bf = BindingFlags.Public | BindingFlags.Instance;
                 foreach (var f in c.GetType().GetFields(bf).Where(f => typeof(UnityEventBase).IsAssignableFrom(f.FieldType)))

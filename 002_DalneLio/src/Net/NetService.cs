@@ -24,6 +24,8 @@ namespace DalneLio.Px.Net
         private TcpClient _client;
         private NetworkStream _stream;
         private Coroutine _pump;
+        // 跑收消息协程的组件；它被销毁（引擎重来）时连接也就不能用了
+        private CoroutineUtil _pumpOwner;
         private readonly Dictionary<int, Queue<UnityAction<Message>>> _requests = new Dictionary<int, Queue<UnityAction<Message>>>();
         private readonly Dictionary<int, IPushRecevier> _pushRecevier = new Dictionary<int, IPushRecevier>();
 
@@ -42,7 +44,7 @@ namespace DalneLio.Px.Net
 
         public bool IsConnected
         {
-            get { return _client != null && _client.Connected; }
+            get { return _client != null && _client.Connected && _pumpOwner != null; }
         }
 
         public void Connect(string ip, int port, UnityAction<bool> callBack)
@@ -75,6 +77,7 @@ namespace DalneLio.Px.Net
             NetworkStream stream = _stream;
             ConcurrentQueue<Message> received = new ConcurrentQueue<Message>();
             new Thread(() => Receive(stream, received)) { IsBackground = true }.Start();
+            _pumpOwner = CoroutineUtil.Instance;
             _pump = CoroutineUtil.StartMonoCoroutine(Pump(received));
             callBack.SafeInvoke(true);
         }
@@ -161,8 +164,9 @@ namespace DalneLio.Px.Net
             _client = null;
             _stream = null;
             _requests.Clear();
-            if (_pump != null) CoroutineUtil.Instance.StopCoroutine(_pump);
+            if (_pumpOwner != null) _pumpOwner.StopCoroutine(_pump);
             _pump = null;
+            _pumpOwner = null;
         }
     }
 }

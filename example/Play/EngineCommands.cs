@@ -44,6 +44,7 @@ namespace Play
         static void Print(Transform t, string indent)
         {
             var parts = new List<string> { indent + t.name };
+            if (t.localPosition != Vector3.zero) parts.Add("at " + F(t.localPosition.x) + "," + F(t.localPosition.y));
             foreach (var c in t.GetComponents<Component>())
             {
                 switch (c)

@@ -79,6 +79,15 @@ namespace Px.Tests
         }
 
         [Fact]
+        public void ReportWaitsForTheSideThatFinishesLast()
+        {
+            Play("report data/report-1v3.json", "send StarcraftCombatReport cko", "wait 0.8");
+            Assert.False(Report.CloseBtn.interactable);
+            Play("wait 1");
+            Assert.True(Report.CloseBtn.interactable);
+        }
+
+        [Fact]
         public void NomoreToggleIsReadAndReset()
         {
             Assert.Contains("IsNomoreReport True", Play("report data/report.json", "tap StarcraftCombatReport/NoMore", "report nomore"));

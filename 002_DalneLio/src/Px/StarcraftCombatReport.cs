@@ -371,7 +371,7 @@ namespace DalneLio.Px
                         // heroes never adds to its list, so it does not hold this back. If both
                         // sides have no heroes, the title never appears and the close button stays
                         // disabled.
-                        if (LeftAfterMoveHeroItemList.Count == 0 && RightAfterMoveHeroItemList.Count == 0)
+                        if (LeftScrollRect.content.childCount == LeftHeroItemList.Count && RightScrollRect.content.childCount == RightHeroItemList.Count)
                         {
                             TransformPunchTo(IsWin ? WinTitle : LoseTitle, _winloseTitleFinalpos, 0.25f, null);
                             CloseBtn.interactable = true;

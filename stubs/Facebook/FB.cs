@@ -10,8 +10,6 @@ namespace Facebook.Unity
 
     public interface IResult
     {
-        string Error { get; }
-        bool Cancelled { get; }
     }
 
     public interface ILoginResult : IResult
@@ -43,16 +41,13 @@ namespace Facebook.Unity
         public static void LogInWithReadPermissions(IEnumerable<string> permissions = null, FacebookDelegate<ILoginResult> callback = null)
         {
             var result = new LoginResult();
-            if (StandInAnswer == "cancel") result.Cancelled = true;
-            else if (StandInAnswer == "error" || string.IsNullOrEmpty(StandInAnswer)) result.Error = "login failed";
-            else AccessToken.CurrentAccessToken = result.AccessToken = new AccessToken(StandInAnswer);
+            if (StandInAnswer != "cancel" && StandInAnswer != "error" && !string.IsNullOrEmpty(StandInAnswer))
+                AccessToken.CurrentAccessToken = result.AccessToken = new AccessToken(StandInAnswer);
             if (callback != null) callback(result);
         }
 
         class LoginResult : ILoginResult
         {
-            public string Error { get; set; }
-            public bool Cancelled { get; set; }
             public AccessToken AccessToken { get; set; }
         }
     }

@@ -34,16 +34,13 @@ public enum GP_ConnectionResultCode
 
 public enum GPConnectionState
 {
-    STATE_UNCONFIGURED,
     STATE_DISCONNECTED,
-    STATE_CONNECTING,
     STATE_CONNECTED,
 }
 
 public class GooglePlayerTemplate
 {
     public string playerId;
-    public string name;
 }
 
 public class GooglePlayConnectionResult
@@ -73,7 +70,7 @@ public class GooglePlayConnection : SA_Singleton<GooglePlayConnection>
         if (Enum.TryParse(StandInAnswer, out code)) result.code = code;
         else
         {
-            GooglePlayManager.Instance.player = new GooglePlayerTemplate { playerId = StandInAnswer, name = StandInAnswer };
+            GooglePlayManager.Instance.player = new GooglePlayerTemplate { playerId = StandInAnswer };
             State = GPConnectionState.STATE_CONNECTED;
         }
         ActionConnectionResultReceived(result);

@@ -5,11 +5,8 @@ namespace DalneLio.Px
     /// </summary>
     public class GameEventCenter : Singleton<GameEventCenter>
     {
-        public bool IsReady;
-
         public void Init()
         {
-            IsReady = true;
             Debug.ModelLog("GameEventCenter Init");
         }
     }

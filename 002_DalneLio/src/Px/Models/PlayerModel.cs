@@ -16,7 +16,6 @@ namespace DalneLio.Px
         public string Name;
         public int Head;
         public int Level;
-        public int Exp;
         public int Diamond;
         public int MonthCardDate;
 
@@ -28,7 +27,6 @@ namespace DalneLio.Px
             Name = role.Name;
             Head = role.Head;
             Level = role.Level;
-            Exp = role.Exp;
             Diamond = role.Diamond;
             MonthCardDate = role.Vip.MonthCardDate;
 

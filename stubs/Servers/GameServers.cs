@@ -19,19 +19,21 @@ namespace Px.Servers
         /// <summary>A folder holding ServerSettings.json with those settings, to put first in the client's Resources roots.</summary>
         public readonly string ResourceDir;
 
-        /// <summary>With freePorts, every port in LoginGameServer (its URLs' and the *Port values) is swapped for a free one.</summary>
+        /// <summary>A port of 0 in LoginGameServer (its URLs' and the *Port values), or every port with freePorts, is swapped for a free one.</summary>
         public GameServers(string settingsFile, string playerFile, bool freePorts)
         {
             Settings = JObject.Parse(File.ReadAllText(settingsFile));
             var login = (JObject)Settings["LoginGameServer"];
-            if (freePorts)
+            // URLs with the same port keep sharing one (the account server's); each *Port gets its own
+            var swapped = new Dictionary<string, int>();
+            Func<string, int, int> swap = (key, old) => !freePorts && old != 0 ? old : swapped.TryGetValue(key, out int p) ? p : swapped[key] = FreePort();
+            foreach (var prop in login.Properties().ToArray())
             {
-                var swapped = new Dictionary<int, int>();
-                Func<int, int> swap = old => swapped.TryGetValue(old, out int p) ? p : swapped[old] = FreePort();
-                foreach (var prop in login.Properties().ToArray())
+                if (prop.Name.EndsWith("Port")) prop.Value = swap(prop.Name, (int)prop.Value);
+                else if (prop.Name.EndsWith("Url"))
                 {
-                    if (prop.Name.EndsWith("Port")) prop.Value = swap((int)prop.Value);
-                    else if (prop.Name.EndsWith("Url")) prop.Value = new UriBuilder((string)prop.Value) { Port = swap(new Uri((string)prop.Value).Port) }.Uri.ToString();
+                    int old = new Uri((string)prop.Value).Port;
+                    prop.Value = new UriBuilder((string)prop.Value) { Port = swap("url" + old, old) }.Uri.ToString();
                 }
             }
             Store = new PlayerStore(playerFile);

@@ -30,6 +30,7 @@ namespace Play
                     int i = Array.IndexOf(args, "--player");
                     string player = i >= 0 && i + 1 < args.Length ? args[i + 1] : Path.Combine(AppContext.BaseDirectory, "player.json");
                     Servers = new GameServers(Path.Combine(AppContext.BaseDirectory, "Resources", "ServerSettings.json"), player, false);
+                    AppDomain.CurrentDomain.ProcessExit += (s, e) => servers.Dispose();
                     Console.WriteLine("servers: account " + servers.Settings["LoginGameServer"]["GetRoleUrl"] + ", logic port " + servers.Logic.Port + ", player file " + player);
                 }
                 return servers;

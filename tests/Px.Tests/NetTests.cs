@@ -23,8 +23,11 @@ namespace Px.Tests
             get
             {
                 if (servers == null)
+                {
                     servers = new GameServers(Path.Combine(AppContext.BaseDirectory, "Resources", "ServerSettings.json"),
                         Path.Combine(AppContext.BaseDirectory, "player.json"), true);
+                    AppDomain.CurrentDomain.ProcessExit += (s, e) => servers.Dispose();
+                }
                 return servers;
             }
         }

@@ -132,7 +132,7 @@ public class BagRandomChessItemUseDialogView : MonoBehaviour {
        // Without a key model nothing can be limited, so it returns 0.
        if (_needKeyItemModel == null) return 0;
 
-       int minValue = Mathf.Min(GetKeyItemModelInBagNum(), _itemModelData.Amount);
+       int minValue = Mathf.Min(GetKeyItemModelInBagNum(), _itemModelData.Amount * _needKeyItemModel.Amount);
        if (minValue < _needKeyItemModel.Amount)//钥匙不够消耗
            return 0;
        else

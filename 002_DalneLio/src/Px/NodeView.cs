@@ -1,0 +1,69 @@
+using UnityEngine;
+using UnityEngine.Events;
+using DalneLio.PureMVC.Interfaces;
+
+namespace DalneLio.PureMVC.Interfaces
+{
+    /// <summary>
+    /// 打开界面时传给界面的参数
+    /// </summary>
+    public interface INodeViewParam
+    {
+    }
+}
+
+namespace DalneLio.Px
+{
+    /// <summary>
+    /// 由 GeneralView 打开的界面，预设放在 Resources/{名字去掉Root}/{名字} 或 .../{名字}Root
+    /// </summary>
+    public enum NodeViewEnum
+    {
+        BagRoot,
+        Bag,
+        Challenge,
+        SelectTeam,
+        BattleArray,
+        Store,
+        CloneBattleJoin,
+    }
+
+    /// <summary>
+    /// 背包页签
+    /// </summary>
+    public enum BagShowType
+    {
+        All,
+        Material,
+        Shard,
+        Misc,
+    }
+
+    /// <summary>
+    /// GeneralView 管理的界面：打开、关闭、从上层界面返回、断线重连后
+    /// </summary>
+    public abstract class NodeView : MonoBehaviour
+    {
+        /// <summary>打开动画结束时调用 callback</summary>
+        public virtual void OnOpen(UnityAction callback, INodeViewParam param = null)
+        {
+            callback.SafeInvoke();
+        }
+
+        /// <summary>关闭动画结束时调用 callback，之后界面被销毁</summary>
+        public virtual void OnClose(UnityAction callback)
+        {
+            callback.SafeInvoke();
+        }
+
+        /// <summary>上层界面关闭，回到本界面</summary>
+        public virtual void OnResume(UnityAction callback)
+        {
+            callback.SafeInvoke();
+        }
+
+        public virtual void OnReconnected()
+        {
+        }
+    }
+}

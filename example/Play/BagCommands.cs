@@ -1,0 +1,38 @@
+// Play's bag commands: open a view through the game's GeneralView, move a slider.
+using System;
+using System.Globalization;
+using DalneLio;
+using DalneLio.PureMVC.Interfaces;
+using DalneLio.Px;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace Play
+{
+    public static class BagCommands
+    {
+        /// <summary>open VIEW [TAB]: a NodeViewEnum name; BagRoot takes a tab (All, Material, Shard, Misc).</summary>
+        [Command("open")]
+        public static void Open(string[] args)
+        {
+            var view = (NodeViewEnum)Enum.Parse(typeof(NodeViewEnum), args[0]);
+            INodeViewParam param = null;
+            if (view == NodeViewEnum.BagRoot && args.Length > 1)
+                param = BagRootView.CreateParam((BagShowType)Enum.Parse(typeof(BagShowType), args[1]));
+            var opened = Singleton<GeneralView>.Instance.OpenNodeView(view, param);
+            EngineHost.Wait(0.5f);
+            Console.WriteLine(opened == null ? "no view " + args[0] : "opened " + opened.name);
+        }
+
+        /// <summary>slide PATH VALUE: drags the slider at PATH to VALUE.</summary>
+        [Command("slide")]
+        public static void Slide(string[] args)
+        {
+            var go = EngineHost.Find(args[0]);
+            var slider = go == null ? null : go.GetComponent<Slider>();
+            if (slider == null) { Console.WriteLine("no slider " + args[0]); return; }
+            slider.value = float.Parse(args[1], CultureInfo.InvariantCulture);
+            Console.WriteLine("slider " + args[0] + " at " + slider.value.ToString("0.##", CultureInfo.InvariantCulture));
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+using System.IO;
+using com.zenvovex.px.protocol.protobuf;
+using DalneLio;
+using DalneLio.Px.Item;
+using UnityEngine;
+using Xunit;
+
+namespace Px.Tests
+{
+    public class BagTests
+    {
+        public BagTests() { EngineHost.Reset(); }
+
+        static string Play(params string[] lines)
+        {
+            var was = Console.Out;
+            var o = new StringWriter();
+            Console.SetOut(o);
+            try { foreach (var l in lines) global::Play.Program.Execute(l); }
+            finally { Console.SetOut(was); }
+            return o.ToString();
+        }
+
+        static IdCountPair Pair(int id, int count) { return IdCountPair.CreateBuilder().SetId(id).SetCount(count).Build(); }
+
+        // materials 1001 q1, 1002 q3 (goto Store), 1003 q5; shard 2001 q4; items 3001 q2 (goto Bag), 3002 Tech Key q3; chests 5001, 5101, 5201 (2 keys each)
+        static void FillBag(int keys, int techChests)
+        {
+            var bag = Bag.CreateBuilder()
+                .AddMaterials(Pair(1001, 5)).AddMaterials(Pair(1002, 1)).AddMaterials(Pair(1003, 2)).AddShards(Pair(2001, 12))
+                .AddItems(Item.CreateBuilder().SetId(3001).SetCount(1).Build()).AddItems(Item.CreateBuilder().SetId(3002).SetCount(keys).Build())
+                .AddChests(Pair(5001, 2)).AddRandomChests(Pair(5101, 3)).AddTechEquipChests(Pair(5201, techChests)).Build();
+            SingletonBase<BagModel>.Instance.InitByNetData(bag);
+        }
+
+        const string Root = "BagRoot/ForeGround/";
+        const string Dialog = "BagRoot/SecondNode/BagRandomChessItemUseDialog(Clone)/";
+
+        [Fact]
+        public void BagRootListsATabInRowsOfFourAndUsesTheTappedItemsGoto()
+        {
+            FillBag(10, 3);
+            var all = Play("open BagRoot", "screen");
+            Assert.Contains("BagRootItemCell2", all);
+            Assert.DoesNotContain("BagRootItemCell3", all);
+            var material = Play("tap " + Root + "Tabs/Material", "frames 1", "screen");
+            Assert.DoesNotContain("BagRootItemCell1", material);
+            Assert.True(material.IndexOf("\"Titan Alloy\"") < material.IndexOf("\"Circuit Board\"") && material.IndexOf("\"Circuit Board\"") < material.IndexOf("\"Iron Plate\""));
+            var misc = Play("tap " + Root + "Tabs/Misc", "frames 1", "tap " + Root + "Normal/List/Content/BagRootItemCell1/Item0", "screen");
+            Assert.Contains("Name  Text \"<color=#4ee44e>Storage Ticket</color>\"", misc);
+            Assert.Contains("Info  Text \"Shows what you carry.\"", misc);
+            Assert.Contains("UseButton  Button", misc);
+            var used = Play("tap " + Root + "Normal/Detail/UseButton", "wait 0.5", "screen");
+            Assert.Contains("Bag  {Canvas}  {BagView}", used);
+            Assert.DoesNotContain("BagRoot  {Canvas}", used);
+            Assert.Contains("BagRoot  {Canvas}", Play("tap Bag/ForeGround/CloseButton", "wait 0.5", "screen"));
+        }
+
+        [Fact]
+        public void BagCellOpensTheDetailWindowAndCloseHidesIt()
+        {
+            FillBag(10, 3);
+            var window = Play("open Bag", "tap Bag/ForeGround/Tabs/Shard", "frames 1", "tap Bag/ForeGround/List/Content/BagItem", "wait 0.5", "screen");
+            Assert.Contains("Window  {ItemDetailWindowView}", window);
+            Assert.Contains("Name  Text \"Nova Shard\"", window.Substring(window.IndexOf("Window  {")));
+            Assert.Contains("Count  Text \"x12\"", window.Substring(window.IndexOf("Window  {")));
+            Assert.DoesNotContain("Window  {", Play("tap Bag/Window/CloseButton", "screen"));
+        }
+
+        [Fact]
+        public void KeyLimitIsWholeChestsThatTheKeysOpen()
+        {
+            FillBag(10, 3);
+            var o = Play("open BagRoot", "tap " + Root + "Normal/Detail/UseButton", "screen");
+            Assert.Contains("Max  Text \"Can open 3 of 3\"", o);
+            Assert.Contains("Slider  Slider 3/3", o);
+        }
+    }
+}

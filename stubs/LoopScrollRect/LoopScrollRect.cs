@@ -11,7 +11,7 @@ namespace UnityEngine.UI
         /// <summary>Rows that fit in the view.</summary>
         public int viewCount = 3;
         public float cellHeight = 100f;
-        [HideInInspector] public int totalCount;
+        public int totalCount;
 
         int itemTypeStart;
         public int ItemTypeStart { get { return itemTypeStart; } }
@@ -19,7 +19,7 @@ namespace UnityEngine.UI
         public void RefillCells(int offset = 0)
         {
             for (int i = content.childCount - 1; i >= 0; i--) DestroyImmediate(content.GetChild(i).gameObject);
-            int shown = Mathf.Min(viewCount, totalCount);
+            int shown = System.Math.Min(viewCount, totalCount);
             for (int i = 0; i < shown; i++)
             {
                 var cell = Instantiate(cellPrefab, content);
@@ -27,14 +27,14 @@ namespace UnityEngine.UI
                 cell.SetActive(true);
             }
             content.anchoredPosition = new Vector2(content.anchoredPosition.x, 0);
-            itemTypeStart = Mathf.Clamp(offset, 0, Mathf.Max(0, totalCount - shown));
+            itemTypeStart = System.Math.Clamp(offset, 0, System.Math.Max(0, totalCount - shown));
             SendIndices();
         }
 
         public override void OnDrag(PointerEventData eventData)
         {
             base.OnDrag(eventData);
-            int start = Mathf.Clamp(Mathf.FloorToInt(content.anchoredPosition.y / cellHeight), 0, Mathf.Max(0, totalCount - content.childCount));
+            int start = System.Math.Clamp((int)System.Math.Floor(content.anchoredPosition.y / cellHeight), 0, System.Math.Max(0, totalCount - content.childCount));
             if (start == itemTypeStart) return;
             itemTypeStart = start;
             SendIndices();
@@ -42,7 +42,7 @@ namespace UnityEngine.UI
 
         void SendIndices()
         {
-            for (int i = 0; i < content.childCount; i++) content.GetChild(i).SendMessage("ScrollCellIndex", itemTypeStart + i);
+            for (int i = 0; i < content.childCount; i++) content.GetChild(i).gameObject.SendMessage("ScrollCellIndex", itemTypeStart + i);
         }
     }
 

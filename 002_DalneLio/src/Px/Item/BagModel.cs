@@ -132,7 +132,7 @@ namespace DalneLio.Px.Item
                     ItemTemplate t = new ItemTemplate
                     {
                         Id = file.GetValue<int>(i, "id"),
-                        Type = file.GetValue<ItemType>(i, "type"),
+                        Type = (ItemType)System.Enum.Parse(typeof(ItemType), file.GetValue<string>(i, "type")),
                         Name = file.GetValue<string>(i, "name"),
                         Quality = file.GetValue<int>(i, "quality"),
                         Info = file.GetValue<string>(i, "info"),

@@ -1,5 +1,6 @@
-// Play's bag commands: open a view through the game's GeneralView, move a slider.
+// Play's bag commands: open a view through the game's GeneralView, move a slider, wait for the servers' replies.
 using System;
+using System.Diagnostics;
 using System.Globalization;
 using DalneLio;
 using DalneLio.PureMVC.Interfaces;
@@ -22,6 +23,15 @@ namespace Play
             var opened = Singleton<GeneralView>.Instance.OpenNodeView(view, param);
             EngineHost.Wait(0.5f);
             Console.WriteLine(opened == null ? "no view " + args[0] : "opened " + opened.name);
+        }
+
+        /// <summary>sync: runs frames for half a second of real time, so that the servers' replies arrive.</summary>
+        [Command("sync")]
+        public static void Sync(string[] args)
+        {
+            var clock = Stopwatch.StartNew();
+            NetCommands.RunUntil(() => clock.ElapsedMilliseconds > 500);
+            Console.WriteLine("frame " + EngineHost.Frame);
         }
 
         /// <summary>slide PATH VALUE: drags the slider at PATH to VALUE.</summary>

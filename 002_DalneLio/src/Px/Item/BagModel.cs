@@ -45,6 +45,20 @@ namespace DalneLio.Px.Item
             AddItems(ItemType.Jewel, bag.GemsList);
         }
 
+        /// <summary>
+        /// 开宝箱的回复：换成回复里的背包，返回奖励
+        /// </summary>
+        public List<ItemModel> UpdateByOpenedChest(Bag bag, IList<IdCountPair> rewards)
+        {
+            InitByNetData(bag);
+            List<ItemModel> items = new List<ItemModel>();
+            foreach (IdCountPair pair in rewards)
+            {
+                items.Add(CreateItem(pair.Id, pair.Count));
+            }
+            return items;
+        }
+
         public IEnumerable<ItemModel> GetItems(ItemType type)
         {
             List<ItemModel> items;

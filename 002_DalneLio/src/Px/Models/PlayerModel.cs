@@ -34,6 +34,7 @@ namespace DalneLio.Px
 
             TimeData time = role.Time;
             SingletonBase<TimeCenter>.Instance.InitByNetData(time.Date, time.Time, time.StartDate, time.DateLine);
+            SingletonBase<Item.BagModel>.Instance.InitByNetData(role.Bag);
 
             callBack.SafeInvoke(ResponseInfo.SuccessCreate());
         }

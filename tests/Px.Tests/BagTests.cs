@@ -2,15 +2,34 @@ using System;
 using System.IO;
 using com.zenvovex.px.protocol.protobuf;
 using DalneLio;
+using DalneLio.Px;
 using DalneLio.Px.Item;
+using Newtonsoft.Json.Linq;
+using Px.Servers;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
 namespace Px.Tests
 {
-    public class BagTests
+    public class BagTests : IDisposable
     {
+        GameServers servers;
+
         public BagTests() { EngineHost.Reset(); }
+
+        public void Dispose() { if (servers != null) servers.Dispose(); }
+
+        // the servers on free ports with Play's player file; the guest (role 1001) has 3 Tech Chests, 5 Tech Keys, 3 Mystery Boxes
+        JObject StartServers()
+        {
+            DalneLio.Px.Net.NetService.GetInstance().Disconnect();
+            servers = new GameServers(Path.Combine(AppContext.BaseDirectory, "Resources", "ServerSettings.json"), Path.Combine(AppContext.BaseDirectory, "player.json"), true);
+            global::Play.NetCommands.Servers = servers;
+            return (JObject)servers.Store.Find(1001)["role"]["bag"];
+        }
+
+        static int Amount(JObject bag, string list, int id) { return bag[list].Where(e => (int)e["id"] == id).Sum(e => (int)e["count"]); }
 
         static string Play(params string[] lines)
         {
@@ -75,6 +94,62 @@ namespace Px.Tests
             var o = Play("open BagRoot", "tap " + Root + "Normal/Detail/UseButton", "screen");
             Assert.Contains("Max  Text \"Can open 3 of 3\"", o);
             Assert.Contains("Slider  Slider 3/3", o);
+        }
+
+        [Fact]
+        public void TechChestsOpenThroughTheServerAndTheBagShowsTheNewAmounts()
+        {
+            var bag = StartServers();
+            var dialog = Play("login guest", "open BagRoot", "tap " + Root + "Normal/Detail/UseButton", "screen");
+            Assert.Contains("Max  Text \"Can open 2 of 3\"", dialog);
+            var reward = Play("tap " + Dialog + "UseButton", "sync", "screen");
+            Assert.Contains("Title  Text \"Rewards\"", reward);
+            Assert.Contains("Name  Text \"Nova Shard\"\n      Amount  Text \"4\"", reward.Replace("\r", ""));
+            var after = Play("tap RewardWindow(Clone)/CloseButton", "frames 1", "screen");
+            Assert.DoesNotContain("RewardWindow(Clone)  {", after);
+            Assert.DoesNotContain("BagRandomChessItemUseDialog(Clone)  {", after);
+            Assert.Contains("Name  Text \"Tech Chest\"\n              Amount  Text \"1\"", after.Replace("\r", ""));
+            Assert.Equal(1, Amount(bag, "items", 3002));
+            Assert.Equal(16, Amount(bag, "shards", 2001));
+        }
+
+        [Fact]
+        public void TooFewKeysWarnAndSendNothing()
+        {
+            var bag = StartServers();
+            bag["items"][1]["count"] = 1;
+            var o = Play("login guest", "open BagRoot", "tap " + Root + "Normal/Detail/UseButton", "tap " + Dialog + "UseButton", "screen", "sync");
+            Assert.Contains("Max  Text \"Can open 0 of 3\"", o);
+            Assert.Contains("Text  Text \"Not enough Tech Key. Get more Tech Key first.\"", o);
+            Assert.DoesNotContain("RewardWindow(Clone)  {", o);
+            Assert.Equal(3, Amount(bag, "techEquipChests", 5201));
+        }
+
+        [Fact]
+        public void RandomChestsGiveOneRewardEach()
+        {
+            var bag = StartServers();
+            var o = Play("login guest", "open BagRoot", "tap " + Root + "Normal/List/Content/BagRootItemCell0/Item1", "tap " + Root + "Normal/Detail/UseButton", "screen");
+            Assert.Contains("Max  Text \"/3\"", o);
+            Assert.DoesNotContain("KeyNode", o);
+            Play("tap " + Dialog + "UseButton", "sync", "tap RewardWindow(Clone)/CloseButton", "frames 1");
+            Assert.Equal(0, Amount(bag, "randomChests", 5101));
+            Assert.Equal(3, Amount(bag, "materials", 1002) - 1 + Amount(bag, "shards", 2001) - 12 + Amount(bag, "gems", 6001) - 1);
+            Assert.DoesNotContain("Mystery Box", Play("screen"));
+        }
+
+        [Fact]
+        public void TheServerRefusesMoreChestsThanTheBagHolds()
+        {
+            var bag = StartServers();
+            Play("login guest");
+            ResponseInfo answer = null;
+            var chest = (RandomChestModel)SingletonBase<BagModel>.Instance.GetItem(5101, ItemType.RandomChest);
+            chest.OpenRandomChest(4, (ri, rewards) => answer = ri);
+            global::Play.NetCommands.RunUntil(() => answer != null);
+            Assert.Equal(RequestStatus.SERVER_ERROR, answer.Status);
+            Assert.Equal("Not enough chests.", answer.Msg);
+            Assert.Equal(3, Amount(bag, "randomChests", 5101));
         }
     }
 }

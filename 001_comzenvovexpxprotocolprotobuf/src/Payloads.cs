@@ -49,17 +49,6 @@ namespace com.zenvovex.px.protocol.protobuf {
     }
   }
 
-  public sealed partial class PayNotice : pb::GeneratedMessageLite<PayNotice, PayNotice.Builder> {
-    private static readonly PayNotice defaultInstance = new PayNotice();
-    public static pb::GeneratedExtensionLite<Message, PayNotice> Msg;
-    static PayNotice() { object.ReferenceEquals(PBMessage.Descriptor, null); }
-    public static PayNotice DefaultInstance { get { return defaultInstance; } }
-    public override PayNotice DefaultInstanceForType { get { return defaultInstance; } }
-    public sealed partial class Builder : pb::GeneratedBuilderLite<PayNotice, Builder> {
-      public override PayNotice DefaultInstanceForType { get { return defaultInstance; } }
-    }
-  }
-
   public sealed partial class GetChatTokenReq : pb::GeneratedMessageLite<GetChatTokenReq, GetChatTokenReq.Builder> {
     private static readonly GetChatTokenReq defaultInstance = new GetChatTokenReq();
     public static pb::GeneratedExtensionLite<Message, GetChatTokenReq> Msg;

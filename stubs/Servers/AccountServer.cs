@@ -49,7 +49,7 @@ namespace Px.Servers
             }
         }
 
-        static Dictionary<string, string> Form(string body)
+        internal static Dictionary<string, string> Form(string body)
         {
             var form = new Dictionary<string, string>();
             foreach (var pair in body.Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))

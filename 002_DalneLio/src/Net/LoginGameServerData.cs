@@ -13,5 +13,7 @@ namespace DalneLio.Px
         public int LogicServerPort;
         public string TalkServerIp;
         public int TalkServerPort;
+        // 支付服务器：验证商店订单
+        public string PayUrl;
     }
 }

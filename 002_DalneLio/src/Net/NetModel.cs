@@ -49,6 +49,8 @@ namespace DalneLio.Px
         private void RegistPushRecevier()
         {
             ModelNetService.RegistPushRecevier(Cmds.NEWDAY_NOTICE, SingletonBase<TimeCenter>.Instance);
+            ModelNetService.RegistPushRecevier(Cmds.CHARGE_NOTICE, SingletonBase<PayModel>.Instance);
+            ModelNetService.RegistPushRecevier(Cmds.GIFT_NOTICE, SingletonBase<PayModel>.Instance);
         }
     }
 }

@@ -34,6 +34,7 @@ namespace DalneLio.Px
 
             TimeData time = role.Time;
             SingletonBase<TimeCenter>.Instance.InitByNetData(time.Date, time.Time, time.StartDate, time.DateLine);
+            SingletonBase<PayModel>.Instance.Init();
 
             callBack.SafeInvoke(ResponseInfo.SuccessCreate());
         }

@@ -53,7 +53,6 @@ namespace com.zenvovex.px.protocol.protobuf {
 
     public override bool IsInitialized {
       get {
-        if (!hasId) return false;
         return true;
       }
     }

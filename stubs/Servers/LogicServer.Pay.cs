@@ -1,7 +1,5 @@
 // The logic server stand-in's pay notices: a charge or a gift arrives for every logged-in player when Play or a test asks.
-using System.Linq;
 using com.zenvovex.px.protocol.protobuf;
-using Newtonsoft.Json.Linq;
 
 namespace Px.Servers
 {
@@ -9,17 +7,9 @@ namespace Px.Servers
     {
         int giftMails;
 
-        /// <summary>Credits the diamonds and month-card days to each logged-in player in the player file, then pushes the PayNotice.</summary>
+        /// <summary>Pushes a charge that arrived: the money, its diamonds and month-card days (0: none).</summary>
         public int PushCharge(int money, int diamond, int monthCardDays)
         {
-            lock (Store)
-                lock (sessions)
-                    foreach (var s in sessions.Where(x => x.Player != null))
-                    {
-                        var role = (JObject)s.Player["role"];
-                        role["diamond"] = (int)role["diamond"] + diamond;
-                        role["vip"]["monthCardDate"] = (int)role["vip"]["monthCardDate"] + monthCardDays;
-                    }
             var notice = PayNotice.CreateBuilder().SetMoney(money).SetDiamond(diamond);
             if (monthCardDays > 0) notice.SetMonthCardDays(monthCardDays);
             return Push(Cmds.CHARGE_NOTICE, PayNotice.Msg, notice.Build());

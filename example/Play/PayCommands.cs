@@ -76,7 +76,7 @@ namespace Play
             Console.WriteLine("pushed " + kind + " to " + push());
             NetCommands.RunUntil(() => arrived);
             GlobalMessage.Instance.PayArriveEvent.RemoveListener(onArrive);
-            foreach (var tip in EngineHost.Logs.Skip(logs).Where(l => l.StartsWith("[Tips] "))) Console.WriteLine("tips: " + tip.Substring(7));
+            foreach (var tip in EngineHost.Logs.Skip(logs).Where(l => l.StartsWith("Tips "))) Console.WriteLine("tips: " + tip.Substring(5));
             Console.WriteLine("diamonds " + PlayerModel.Instance.Diamond + ", month card " + PlayerModel.Instance.MonthCardDate + " (vip: " + VipModel.Instance.MonthCardDays + " days)");
         }
     }

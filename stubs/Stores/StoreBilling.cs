@@ -23,7 +23,6 @@ namespace Stores
         public string OrderId;
         public string Sku;
         public string PurchaseToken;
-        public string DeveloperPayload;
     }
 
     public static class StoreBilling
@@ -53,10 +52,10 @@ namespace Stores
         }
 
         /// <summary>Answers (null, purchase) when paid, else (error, null).</summary>
-        public static void Purchase(string sku, string developerPayload, Action<string, StorePurchase> callback)
+        public static void Purchase(string sku, Action<string, StorePurchase> callback)
         {
             if (!payNext.Remove(sku)) { callback(Cancelled, null); return; }
-            var p = new StorePurchase { OrderId = "GPA." + (++orders).ToString("D4"), Sku = sku, DeveloperPayload = developerPayload, PurchaseToken = Guid.NewGuid().ToString("N") };
+            var p = new StorePurchase { OrderId = "GPA." + (++orders).ToString("D4"), Sku = sku, PurchaseToken = Guid.NewGuid().ToString("N") };
             paid[p.PurchaseToken] = p;
             callback(null, p);
         }

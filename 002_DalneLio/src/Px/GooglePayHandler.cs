@@ -14,7 +14,6 @@ namespace DalneLio.Px
         public const string OrderIdKey = "orderId";
         public const string SkuKey = "sku";
         public const string PurchaseTokenKey = "purchaseToken";
-        public const string UniOrderIdKey = "uniOrderId";
 
         public string GetPayName()
         {
@@ -61,8 +60,7 @@ namespace DalneLio.Px
 
         public void StartPay(string sku, UnityAction<ResponseInfo, string, Dictionary<string, string>> OnPayRequestSuccess)
         {
-            string uniOrderId = PayModel.GetUniOrderId(sku);
-            StoreBilling.Purchase(sku, uniOrderId, (error, purchase) =>
+            StoreBilling.Purchase(sku, (error, purchase) =>
             {
                 if (purchase == null)
                 {
@@ -74,7 +72,6 @@ namespace DalneLio.Px
                 validateData.Add(SkuKey, sku);
                 validateData.Add(OrderIdKey, purchase.OrderId);
                 validateData.Add(PurchaseTokenKey, purchase.PurchaseToken);
-                validateData.Add(UniOrderIdKey, uniOrderId);
                 OnPayRequestSuccess.SafeInvoke(ResponseInfo.SuccessCreate(), sku, validateData);
             });
         }

@@ -10,12 +10,9 @@ namespace DalneLio.Px
     {
         public List<Mail> Mails = new List<Mail>();
 
-        public MessageEvent<IList<Mail>> MailReciveEvent = new MessageEvent<IList<Mail>>();
-
         public void OnMailRecive(IList<Mail> mails)
         {
             Mails.AddRange(mails);
-            MailReciveEvent.Invoke(mails);
         }
     }
 }

@@ -8,8 +8,6 @@ namespace DalneLio.Px
     public class ChargeOrder
     {
         public string OrderId;
-        public string Sku;
-        public int Diamond;
     }
 
     public partial class GameAnalytics
@@ -21,7 +19,7 @@ namespace DalneLio.Px
 
         public void ChargeRequest(PurchaseInfo purchaseInfo, int diamond, string payName)
         {
-            ChargeOrder order = new ChargeOrder { OrderId = PayModel.GetUniOrderId(purchaseInfo.Id), Sku = purchaseInfo.Id, Diamond = diamond };
+            ChargeOrder order = new ChargeOrder { OrderId = PayModel.GetUniOrderId(purchaseInfo.Id) };
             Orders.Add(order);
             Track("ChargeRequest", order.OrderId + " " + purchaseInfo.Price + " " + purchaseInfo.CurrencyType + " " + diamond + " " + payName);
         }

@@ -1,5 +1,5 @@
 // Stands in for the game's payment server (HTTP on 127.0.0.1, LoginGameServer.PayUrl): a client posts a store
-// purchase (roleId, sku, orderId, purchaseToken); the server asks the store (its verification API) and answers the
+// purchase (sku, orderId, purchaseToken); the server asks the store (its verification API) and answers the
 // order id when the store recorded that purchase as paid, else an empty body.
 using System;
 using System.IO;

@@ -51,7 +51,6 @@ namespace DalneLio.Px
         public IEnumerator ValidateOrder(Dictionary<string, string> validateData, string[] httpRes)
         {
             Dictionary<string, string> form = new Dictionary<string, string>();
-            form.Add("roleId", SingletonBase<PlayerModel>.Instance.RoleId.ToString());
             form.Add(SkuKey, validateData[SkuKey]);
             form.Add(OrderIdKey, validateData[OrderIdKey]);
             form.Add(PurchaseTokenKey, validateData[PurchaseTokenKey]);

@@ -33,6 +33,7 @@ namespace DalneLio.Px
             TimeData time = role.Time;
             SingletonBase<TimeCenter>.Instance.InitByNetData(time.Date, time.Time, time.StartDate, time.DateLine);
             SingletonBase<Item.BagModel>.Instance.InitByNetData(role.Bag);
+            SingletonBase<PayModel>.Instance.Init();
 
             callBack.SafeInvoke(ResponseInfo.SuccessCreate());
         }

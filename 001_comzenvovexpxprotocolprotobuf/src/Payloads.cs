@@ -16,17 +16,6 @@ namespace com.zenvovex.px.protocol.protobuf {
     }
   }
 
-  public sealed partial class PayNotice : pb::GeneratedMessageLite<PayNotice, PayNotice.Builder> {
-    private static readonly PayNotice defaultInstance = new PayNotice();
-    public static pb::GeneratedExtensionLite<Message, PayNotice> Msg;
-    static PayNotice() { object.ReferenceEquals(PBMessage.Descriptor, null); }
-    public static PayNotice DefaultInstance { get { return defaultInstance; } }
-    public override PayNotice DefaultInstanceForType { get { return defaultInstance; } }
-    public sealed partial class Builder : pb::GeneratedBuilderLite<PayNotice, Builder> {
-      public override PayNotice DefaultInstanceForType { get { return defaultInstance; } }
-    }
-  }
-
   public sealed partial class GetChatTokenReq : pb::GeneratedMessageLite<GetChatTokenReq, GetChatTokenReq.Builder> {
     private static readonly GetChatTokenReq defaultInstance = new GetChatTokenReq();
     public static pb::GeneratedExtensionLite<Message, GetChatTokenReq> Msg;
@@ -3049,72 +3038,6 @@ namespace com.zenvovex.px.protocol.protobuf {
     public override SocialGetRetainingRewardRes DefaultInstanceForType { get { return defaultInstance; } }
     public sealed partial class Builder : pb::GeneratedBuilderLite<SocialGetRetainingRewardRes, Builder> {
       public override SocialGetRetainingRewardRes DefaultInstanceForType { get { return defaultInstance; } }
-    }
-  }
-
-  public sealed partial class OpenChestReq : pb::GeneratedMessageLite<OpenChestReq, OpenChestReq.Builder> {
-    private static readonly OpenChestReq defaultInstance = new OpenChestReq();
-    public static pb::GeneratedExtensionLite<Message, OpenChestReq> Msg;
-    static OpenChestReq() { object.ReferenceEquals(PBMessage.Descriptor, null); }
-    public static OpenChestReq DefaultInstance { get { return defaultInstance; } }
-    public override OpenChestReq DefaultInstanceForType { get { return defaultInstance; } }
-    public sealed partial class Builder : pb::GeneratedBuilderLite<OpenChestReq, Builder> {
-      public override OpenChestReq DefaultInstanceForType { get { return defaultInstance; } }
-    }
-  }
-
-  public sealed partial class OpenChestRes : pb::GeneratedMessageLite<OpenChestRes, OpenChestRes.Builder> {
-    private static readonly OpenChestRes defaultInstance = new OpenChestRes();
-    public static pb::GeneratedExtensionLite<Message, OpenChestRes> Msg;
-    static OpenChestRes() { object.ReferenceEquals(PBMessage.Descriptor, null); }
-    public static OpenChestRes DefaultInstance { get { return defaultInstance; } }
-    public override OpenChestRes DefaultInstanceForType { get { return defaultInstance; } }
-    public sealed partial class Builder : pb::GeneratedBuilderLite<OpenChestRes, Builder> {
-      public override OpenChestRes DefaultInstanceForType { get { return defaultInstance; } }
-    }
-  }
-
-  public sealed partial class OpenRandomChestReq : pb::GeneratedMessageLite<OpenRandomChestReq, OpenRandomChestReq.Builder> {
-    private static readonly OpenRandomChestReq defaultInstance = new OpenRandomChestReq();
-    public static pb::GeneratedExtensionLite<Message, OpenRandomChestReq> Msg;
-    static OpenRandomChestReq() { object.ReferenceEquals(PBMessage.Descriptor, null); }
-    public static OpenRandomChestReq DefaultInstance { get { return defaultInstance; } }
-    public override OpenRandomChestReq DefaultInstanceForType { get { return defaultInstance; } }
-    public sealed partial class Builder : pb::GeneratedBuilderLite<OpenRandomChestReq, Builder> {
-      public override OpenRandomChestReq DefaultInstanceForType { get { return defaultInstance; } }
-    }
-  }
-
-  public sealed partial class OpenRandomChestRes : pb::GeneratedMessageLite<OpenRandomChestRes, OpenRandomChestRes.Builder> {
-    private static readonly OpenRandomChestRes defaultInstance = new OpenRandomChestRes();
-    public static pb::GeneratedExtensionLite<Message, OpenRandomChestRes> Msg;
-    static OpenRandomChestRes() { object.ReferenceEquals(PBMessage.Descriptor, null); }
-    public static OpenRandomChestRes DefaultInstance { get { return defaultInstance; } }
-    public override OpenRandomChestRes DefaultInstanceForType { get { return defaultInstance; } }
-    public sealed partial class Builder : pb::GeneratedBuilderLite<OpenRandomChestRes, Builder> {
-      public override OpenRandomChestRes DefaultInstanceForType { get { return defaultInstance; } }
-    }
-  }
-
-  public sealed partial class OpenTechEquipChestReq : pb::GeneratedMessageLite<OpenTechEquipChestReq, OpenTechEquipChestReq.Builder> {
-    private static readonly OpenTechEquipChestReq defaultInstance = new OpenTechEquipChestReq();
-    public static pb::GeneratedExtensionLite<Message, OpenTechEquipChestReq> Msg;
-    static OpenTechEquipChestReq() { object.ReferenceEquals(PBMessage.Descriptor, null); }
-    public static OpenTechEquipChestReq DefaultInstance { get { return defaultInstance; } }
-    public override OpenTechEquipChestReq DefaultInstanceForType { get { return defaultInstance; } }
-    public sealed partial class Builder : pb::GeneratedBuilderLite<OpenTechEquipChestReq, Builder> {
-      public override OpenTechEquipChestReq DefaultInstanceForType { get { return defaultInstance; } }
-    }
-  }
-
-  public sealed partial class OpenTechEquipChestRes : pb::GeneratedMessageLite<OpenTechEquipChestRes, OpenTechEquipChestRes.Builder> {
-    private static readonly OpenTechEquipChestRes defaultInstance = new OpenTechEquipChestRes();
-    public static pb::GeneratedExtensionLite<Message, OpenTechEquipChestRes> Msg;
-    static OpenTechEquipChestRes() { object.ReferenceEquals(PBMessage.Descriptor, null); }
-    public static OpenTechEquipChestRes DefaultInstance { get { return defaultInstance; } }
-    public override OpenTechEquipChestRes DefaultInstanceForType { get { return defaultInstance; } }
-    public sealed partial class Builder : pb::GeneratedBuilderLite<OpenTechEquipChestRes, Builder> {
-      public override OpenTechEquipChestRes DefaultInstanceForType { get { return defaultInstance; } }
     }
   }
 

@@ -16,7 +16,6 @@ namespace DalneLio.Px
         public string Name;
         public int Head;
         public int Level;
-        public int Exp;
         public int Diamond;
         public int MonthCardDate;
 
@@ -28,12 +27,13 @@ namespace DalneLio.Px
             Name = role.Name;
             Head = role.Head;
             Level = role.Level;
-            Exp = role.Exp;
             Diamond = role.Diamond;
             MonthCardDate = role.Vip.MonthCardDate;
 
             TimeData time = role.Time;
             SingletonBase<TimeCenter>.Instance.InitByNetData(time.Date, time.Time, time.StartDate, time.DateLine);
+            SingletonBase<Item.BagModel>.Instance.InitByNetData(role.Bag);
+            SingletonBase<PayModel>.Instance.Init();
 
             callBack.SafeInvoke(ResponseInfo.SuccessCreate());
         }

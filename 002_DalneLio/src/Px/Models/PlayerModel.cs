@@ -29,6 +29,7 @@ namespace DalneLio.Px
             Level = role.Level;
             Diamond = role.Diamond;
             MonthCardDate = role.Vip.MonthCardDate;
+            SingletonBase<VipModel>.Instance.Level = role.Vip.Level;
 
             TimeData time = role.Time;
             SingletonBase<TimeCenter>.Instance.InitByNetData(time.Date, time.Time, time.StartDate, time.DateLine);

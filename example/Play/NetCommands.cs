@@ -71,6 +71,7 @@ namespace Play
             bool done = false;
             AccountModel.Instance.Login((ri, noRole) => { done = true; PrintLogin(ri, noRole); });
             if (!RunUntil(() => done)) Console.WriteLine("no answer");
+            ChatCommands.PrintChatLogin();
         }
 
         [Command("randomname")]
@@ -90,6 +91,7 @@ namespace Play
             bool done = false;
             CoroutineUtil.StartMonoCoroutine(AccountModel.Instance.CreateRole(string.Join(" ", args), (ri, noRole) => { done = true; PrintLogin(ri, noRole); }));
             if (!RunUntil(() => done)) Console.WriteLine("no answer");
+            ChatCommands.PrintChatLogin();
         }
 
         [Command("logout")]
@@ -128,7 +130,7 @@ namespace Play
         {
             if (!ri.IsSuccess) Console.WriteLine("login failed: " + ri.Msg.Replace('\n', ' '));
             else if (noRole) Console.WriteLine("no role yet: " + AccountModel.Instance.Platform + " " + AccountModel.Instance.Account);
-            else { Console.WriteLine("logged in: " + AccountModel.Instance.UniPlayerId); PrintPlayer(); }
+            else { Console.WriteLine("logged in: " + AccountModel.Instance.UniPlayerId); PrintPlayer(); ChatCommands.LoginDone = true; }
         }
 
         static void PrintPlayer()

@@ -15,6 +15,7 @@ namespace Px.Servers
         public readonly AccountServer Account;
         public readonly LogicServer Logic;
         public readonly PayServer Pay;
+        public readonly ChatServer Chat;
         /// <summary>The settings as the servers run them (ports filled in); the client's Resources should read this one.</summary>
         public readonly JObject Settings;
         /// <summary>A folder holding ServerSettings.json with those settings, to put first in the client's Resources roots.</summary>
@@ -42,6 +43,7 @@ namespace Px.Servers
             Account = new AccountServer(Store, new Uri((string)login["GetRoleUrl"]).Port, (string)account["AcceptedVersion"], (bool)account["RegistrationOpen"]);
             Logic = new LogicServer(Store, (int)login["LogicServerPort"]);
             Pay = new PayServer(new Uri((string)login["PayUrl"]).Port);
+            Chat = new ChatServer(Store, (int)login["TalkServerPort"]);
             ResourceDir = Path.Combine(Path.GetTempPath(), "px-servers-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(ResourceDir);
             File.WriteAllText(Path.Combine(ResourceDir, "ServerSettings.json"), Settings.ToString());
@@ -61,6 +63,7 @@ namespace Px.Servers
             Account.Dispose();
             Logic.Dispose();
             Pay.Dispose();
+            Chat.Dispose();
             Directory.Delete(ResourceDir, true);
         }
     }

@@ -93,7 +93,7 @@ namespace Play
                     Console.WriteLine("chat send CHANNEL TEXT|invite CHANNEL TEXT KEY ID BOSS|guild join TOKEN|guild leave|show CHANNEL|reconnect");
                     return;
             }
-            NetCommands.RunUntil(() => done);
+            if (!NetCommands.RunUntil(() => done)) Console.WriteLine("no answer");
         }
 
         [Command("push redbag")]

@@ -24,7 +24,7 @@ namespace UnityEngine
         public static float realtimeSinceStartup { get { return EngineHost.time; } }
     }
 
-    public static class Application
+    public static partial class Application
     {
         public static bool isPlaying { get { return true; } }
         public static string persistentDataPath { get { Directory.CreateDirectory(EngineHost.DataPath); return EngineHost.DataPath; } }

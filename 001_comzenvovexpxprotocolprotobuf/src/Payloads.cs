@@ -764,28 +764,6 @@ namespace com.zenvovex.px.protocol.protobuf {
     }
   }
 
-  public sealed partial class StrengthenChallengeTeamReq : pb::GeneratedMessageLite<StrengthenChallengeTeamReq, StrengthenChallengeTeamReq.Builder> {
-    private static readonly StrengthenChallengeTeamReq defaultInstance = new StrengthenChallengeTeamReq();
-    public static pb::GeneratedExtensionLite<Message, StrengthenChallengeTeamReq> Msg;
-    static StrengthenChallengeTeamReq() { object.ReferenceEquals(PBMessage.Descriptor, null); }
-    public static StrengthenChallengeTeamReq DefaultInstance { get { return defaultInstance; } }
-    public override StrengthenChallengeTeamReq DefaultInstanceForType { get { return defaultInstance; } }
-    public sealed partial class Builder : pb::GeneratedBuilderLite<StrengthenChallengeTeamReq, Builder> {
-      public override StrengthenChallengeTeamReq DefaultInstanceForType { get { return defaultInstance; } }
-    }
-  }
-
-  public sealed partial class StrengthenChallengeTeamRes : pb::GeneratedMessageLite<StrengthenChallengeTeamRes, StrengthenChallengeTeamRes.Builder> {
-    private static readonly StrengthenChallengeTeamRes defaultInstance = new StrengthenChallengeTeamRes();
-    public static pb::GeneratedExtensionLite<Message, StrengthenChallengeTeamRes> Msg;
-    static StrengthenChallengeTeamRes() { object.ReferenceEquals(PBMessage.Descriptor, null); }
-    public static StrengthenChallengeTeamRes DefaultInstance { get { return defaultInstance; } }
-    public override StrengthenChallengeTeamRes DefaultInstanceForType { get { return defaultInstance; } }
-    public sealed partial class Builder : pb::GeneratedBuilderLite<StrengthenChallengeTeamRes, Builder> {
-      public override StrengthenChallengeTeamRes DefaultInstanceForType { get { return defaultInstance; } }
-    }
-  }
-
   public sealed partial class ThroughChallengeFloorReq : pb::GeneratedMessageLite<ThroughChallengeFloorReq, ThroughChallengeFloorReq.Builder> {
     private static readonly ThroughChallengeFloorReq defaultInstance = new ThroughChallengeFloorReq();
     public static pb::GeneratedExtensionLite<Message, ThroughChallengeFloorReq> Msg;
@@ -794,17 +772,6 @@ namespace com.zenvovex.px.protocol.protobuf {
     public override ThroughChallengeFloorReq DefaultInstanceForType { get { return defaultInstance; } }
     public sealed partial class Builder : pb::GeneratedBuilderLite<ThroughChallengeFloorReq, Builder> {
       public override ThroughChallengeFloorReq DefaultInstanceForType { get { return defaultInstance; } }
-    }
-  }
-
-  public sealed partial class ThroughChallengeFloorRes : pb::GeneratedMessageLite<ThroughChallengeFloorRes, ThroughChallengeFloorRes.Builder> {
-    private static readonly ThroughChallengeFloorRes defaultInstance = new ThroughChallengeFloorRes();
-    public static pb::GeneratedExtensionLite<Message, ThroughChallengeFloorRes> Msg;
-    static ThroughChallengeFloorRes() { object.ReferenceEquals(PBMessage.Descriptor, null); }
-    public static ThroughChallengeFloorRes DefaultInstance { get { return defaultInstance; } }
-    public override ThroughChallengeFloorRes DefaultInstanceForType { get { return defaultInstance; } }
-    public sealed partial class Builder : pb::GeneratedBuilderLite<ThroughChallengeFloorRes, Builder> {
-      public override ThroughChallengeFloorRes DefaultInstanceForType { get { return defaultInstance; } }
     }
   }
 

@@ -11,6 +11,7 @@ namespace com.zenvovex.px.protocol.protobuf {
     public const int NEWDAY_NOTICE = 105;
     public const int CHARGE_NOTICE = 109;
     public const int GIFT_NOTICE = 113;
+    public const int THROUGHCHALLENGEFLOORREQ = 326;
   }
 }
 

@@ -201,7 +201,8 @@ namespace com.zenvovex.px.protocol.protobuf {
     GOLD_STORE = 1,
     SILVER_STORE = 2,
     GUILD_STORE = 3,
-    EQUIP_STORE = 4
+    EQUIP_STORE = 4,
+    Challenge = 5
   }
 
   public enum NewActivitys {

@@ -35,6 +35,8 @@ namespace DalneLio.Px
             TimeData time = role.Time;
             SingletonBase<TimeCenter>.Instance.InitByNetData(time.Date, time.Time, time.StartDate, time.DateLine);
             SingletonBase<Item.BagModel>.Instance.InitByNetData(role.Bag);
+            SingletonBase<HeroManagerModel>.Instance.InitByNetData(role.Heros);
+            SingletonBase<ChallengeManagerModel>.Instance.InitByNetData(role.Challenge);
 
             callBack.SafeInvoke(ResponseInfo.SuccessCreate());
         }

@@ -7,6 +7,7 @@ using DG.Tweening;
 using DalneLio.Px.Item;
 using System.Linq;
 using DalneLio.Px.Guild;
+using DalneLio.PureMVC.Interfaces;
 
 namespace DalneLio.Px
 {
@@ -368,6 +369,8 @@ namespace DalneLio.Px
 		}
 
 		public void RefreshHp(){
+			if (_heroGraphics == null)
+				return;
 			ResourceRequest request = Resources.LoadAsync<GameObject> ("Challenge/HpLine");
 			if (_hpLines == null) {
 				// HP lines are created once, sized to the first hero graphics array; later arrays
@@ -418,7 +421,8 @@ namespace DalneLio.Px
 
 				#region new hp
 
-				_hpMax = 0;
+				_hpMax = ChallengeManagerModel.Instance.TeamMaxHp;
+				_hpInited = false;
 				_hpCurrent = _hpMax;
 				_hpShowCurrent = _hpCurrent;
 				SetHpProgress (ChallengeManagerModel.Instance.CurrentTeamHp);

@@ -10,7 +10,7 @@ namespace DalneLio.Px
     /// <summary>
     /// 界面栈：打开的界面压在上面，下面的界面在打开动画结束后隐藏，关闭时恢复
     /// </summary>
-    public class GeneralView : Singleton<GeneralView>
+    public partial class GeneralView : Singleton<GeneralView>
     {
         private const string RewardWindowPath = "Common/RewardWindow";
 
@@ -30,7 +30,7 @@ namespace DalneLio.Px
                 Debug.LogError("没有界面预设 " + viewEnum);
                 return null;
             }
-            view = Instantiate(view);
+            view = Spawn(view.gameObject).GetComponent<NodeView>();
             view.name = prefab.name;
             NodeView below = CurrentNodeView;
             _nodeViews.Add(view);
@@ -72,7 +72,7 @@ namespace DalneLio.Px
             }
             view.OnClose(() =>
             {
-                Destroy(view.gameObject);
+                Despawn(view.gameObject);
                 callback.SafeInvoke();
             });
         }
@@ -82,7 +82,7 @@ namespace DalneLio.Px
         /// </summary>
         public static Transform OpenRewardWindow(string title, ItemModel[] rewards, UnityAction closeAction)
         {
-            GameObject obj = Instantiate(Resources.Load<GameObject>(RewardWindowPath));
+            GameObject obj = Spawn(Resources.Load<GameObject>(RewardWindowPath));
             obj.GetComponent<RewardWindowView>().Init(title, rewards, closeAction);
             return obj.transform;
         }

@@ -44,7 +44,7 @@ namespace DalneLio.Px
         {
             Singleton<SoundManager>.Instance.Play(SoundManager.SoundType.WindowClose);
             _closeAction.SafeInvoke();
-            Destroy(gameObject);
+            GeneralView.Despawn(gameObject);
         }
     }
 }

@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using UnityEngine;
+using PathologicalGames;
+
+namespace DalneLio.Px
+{
+    public partial class GeneralView
+    {
+        //从通用对象池取出的界面、窗口，关闭时放回对象池
+        private static readonly HashSet<GameObject> _spawnedObjects = new HashSet<GameObject>();
+
+        /// <summary>
+        /// 通用对象池（PoolController 的 General 池）里有这个预设时从对象池取出（收到 OnSpawned），否则新建
+        /// </summary>
+        private static GameObject Spawn(GameObject prefab)
+        {
+            if (!InGeneralPool(prefab.name))
+                return Instantiate(prefab);
+            GameObject go = PoolController.Spawn(prefab.name).gameObject;
+            _spawnedObjects.Add(go);
+            return go;
+        }
+
+        /// <summary>
+        /// 对象池取出的放回对象池，其余销毁
+        /// </summary>
+        public static void Despawn(GameObject go)
+        {
+            if (_spawnedObjects.Remove(go))
+                PoolController.Despawn(go);
+            else
+                Destroy(go);
+        }
+
+        private static bool InGeneralPool(string prefabName)
+        {
+            SpawnPool pool;
+            if (!PoolManager.Pools.TryGetValue(PoolController.Pools.General.ToString(), out pool))
+                return false;
+            return pool.prefabs.ContainsKey(prefabName) || PoolController.m_GeneralPrefabsNames.ContainsKey(prefabName);
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.Events;
+using DalneLio.PureMVC.Interfaces;
+using com.zenvovex.px.protocol.protobuf;
+
+namespace DalneLio.Px
+{
+    /// <summary>
+    /// 打开商店界面时要显示的商店
+    /// </summary>
+    public class StoreViewOpenParam : INodeViewParam
+    {
+        public readonly Stores Store;
+
+        public StoreViewOpenParam(Stores store)
+        {
+            Store = store;
+        }
+    }
+
+    /// <summary>
+    /// 商店界面：打开在参数指定的商店上
+    /// </summary>
+    public class StoreView : NodeView
+    {
+        [SerializeField]
+        Text _titleText;
+
+        //按 Stores 的值排列的商店名
+        [SerializeField]
+        string[] _storeNames;
+
+        public override void OnOpen(UnityAction callback, INodeViewParam param = null)
+        {
+            Stores store = param == null ? Stores.MYSTICAL_STORE : ((StoreViewOpenParam)param).Store;
+            _titleText.text = _storeNames[(int)store];
+            callback.SafeInvoke();
+        }
+
+        public void OnCloseButtonClick()
+        {
+            Singleton<SoundManager>.Instance.Play(SoundManager.SoundType.ButtonOut);
+            Singleton<GeneralView>.Instance.CloseCurrentNodeView();
+        }
+    }
+}

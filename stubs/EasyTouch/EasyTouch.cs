@@ -7,7 +7,7 @@ public class Gesture
     public GameObject pickedObject;
 }
 
-public class EasyTouch : MonoBehaviour
+public class EasyTouch
 {
     public delegate void SimpleTapHandler(Gesture gesture);
 

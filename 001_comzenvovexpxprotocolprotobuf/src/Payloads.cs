@@ -2689,50 +2689,6 @@ namespace com.zenvovex.px.protocol.protobuf {
     }
   }
 
-  public sealed partial class WishPoolSetReq : pb::GeneratedMessageLite<WishPoolSetReq, WishPoolSetReq.Builder> {
-    private static readonly WishPoolSetReq defaultInstance = new WishPoolSetReq();
-    public static pb::GeneratedExtensionLite<Message, WishPoolSetReq> Msg;
-    static WishPoolSetReq() { object.ReferenceEquals(PBMessage.Descriptor, null); }
-    public static WishPoolSetReq DefaultInstance { get { return defaultInstance; } }
-    public override WishPoolSetReq DefaultInstanceForType { get { return defaultInstance; } }
-    public sealed partial class Builder : pb::GeneratedBuilderLite<WishPoolSetReq, Builder> {
-      public override WishPoolSetReq DefaultInstanceForType { get { return defaultInstance; } }
-    }
-  }
-
-  public sealed partial class WishPoolSetRes : pb::GeneratedMessageLite<WishPoolSetRes, WishPoolSetRes.Builder> {
-    private static readonly WishPoolSetRes defaultInstance = new WishPoolSetRes();
-    public static pb::GeneratedExtensionLite<Message, WishPoolSetRes> Msg;
-    static WishPoolSetRes() { object.ReferenceEquals(PBMessage.Descriptor, null); }
-    public static WishPoolSetRes DefaultInstance { get { return defaultInstance; } }
-    public override WishPoolSetRes DefaultInstanceForType { get { return defaultInstance; } }
-    public sealed partial class Builder : pb::GeneratedBuilderLite<WishPoolSetRes, Builder> {
-      public override WishPoolSetRes DefaultInstanceForType { get { return defaultInstance; } }
-    }
-  }
-
-  public sealed partial class WishPoolGetReq : pb::GeneratedMessageLite<WishPoolGetReq, WishPoolGetReq.Builder> {
-    private static readonly WishPoolGetReq defaultInstance = new WishPoolGetReq();
-    public static pb::GeneratedExtensionLite<Message, WishPoolGetReq> Msg;
-    static WishPoolGetReq() { object.ReferenceEquals(PBMessage.Descriptor, null); }
-    public static WishPoolGetReq DefaultInstance { get { return defaultInstance; } }
-    public override WishPoolGetReq DefaultInstanceForType { get { return defaultInstance; } }
-    public sealed partial class Builder : pb::GeneratedBuilderLite<WishPoolGetReq, Builder> {
-      public override WishPoolGetReq DefaultInstanceForType { get { return defaultInstance; } }
-    }
-  }
-
-  public sealed partial class WishPoolGetRes : pb::GeneratedMessageLite<WishPoolGetRes, WishPoolGetRes.Builder> {
-    private static readonly WishPoolGetRes defaultInstance = new WishPoolGetRes();
-    public static pb::GeneratedExtensionLite<Message, WishPoolGetRes> Msg;
-    static WishPoolGetRes() { object.ReferenceEquals(PBMessage.Descriptor, null); }
-    public static WishPoolGetRes DefaultInstance { get { return defaultInstance; } }
-    public override WishPoolGetRes DefaultInstanceForType { get { return defaultInstance; } }
-    public sealed partial class Builder : pb::GeneratedBuilderLite<WishPoolGetRes, Builder> {
-      public override WishPoolGetRes DefaultInstanceForType { get { return defaultInstance; } }
-    }
-  }
-
   public sealed partial class LevelGiftReq : pb::GeneratedMessageLite<LevelGiftReq, LevelGiftReq.Builder> {
     private static readonly LevelGiftReq defaultInstance = new LevelGiftReq();
     public static pb::GeneratedExtensionLite<Message, LevelGiftReq> Msg;

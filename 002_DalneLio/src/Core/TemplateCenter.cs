@@ -6,7 +6,7 @@ namespace DalneLio.Px
     /// <summary>
     /// 由配置表生成的各种模板，登陆时（AccountModel.InitDataSupport）初始化
     /// </summary>
-    public class TemplateCenter : SingletonBase<TemplateCenter>
+    public partial class TemplateCenter : SingletonBase<TemplateCenter>
     {
         public ConfigTemplate ConfigTemplate;
 

@@ -44,6 +44,7 @@ namespace Play
         static void Print(Transform t, string indent)
         {
             var parts = new List<string> { indent + t.name };
+            if (t.localPosition != Vector3.zero) parts.Add("at " + F(t.localPosition.x) + "," + F(t.localPosition.y));
             foreach (var c in t.GetComponents<Component>())
             {
                 switch (c)
@@ -80,11 +81,13 @@ namespace Play
             return go;
         }
 
-        // prints each public UnityEvent of the object's components as it fires
+        // prints each public UnityEvent of the components of the object (and of those above it, which may take its press) as it fires
         static void Traced(GameObject go, Action act)
         {
             var names = new Dictionary<UnityEventBase, string>();
-            foreach (var c in go.GetComponents<Component>())
+            var up = new List<Transform>();
+            for (var t = go.transform; t != null; t = t.parent) up.Add(t);
+            foreach (var c in up.SelectMany(t => t.GetComponents<Component>()))
             {
                 var bf = BindingFlags.Public | BindingFlags.Instance;
                 foreach (var f in c.GetType().GetFields(bf).Where(f => typeof(UnityEventBase).IsAssignableFrom(f.FieldType)))

@@ -20,6 +20,8 @@ namespace Play
             INodeViewParam param = null;
             if (view == NodeViewEnum.BagRoot && args.Length > 1)
                 param = BagRootView.CreateParam((BagShowType)Enum.Parse(typeof(BagShowType), args[1]));
+            if (view == NodeViewEnum.Activity && args.Length > 1)
+                param = ActivityView.CreateParam(int.Parse(args[1]));
             var opened = Singleton<GeneralView>.Instance.OpenNodeView(view, param);
             EngineHost.Wait(0.5f);
             Console.WriteLine(opened == null ? "no view " + args[0] : "opened " + opened.name);

@@ -120,8 +120,12 @@ namespace Px.Servers
             long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
             int date = (int)(now / 86400);
             role["time"] = new JObject { ["date"] = date, ["time"] = (int)(now % 86400), ["startDate"] = date - (int)server["openDays"], ["dateLine"] = server["dateLine"] };
+            BuildingRole(player, role, now);
             return ProtoJson.Build<Role>(role);
         }
+
+        /// <summary>An area's file fills in its part of the Role from the player's entry (now: Unix seconds).</summary>
+        partial void BuildingRole(JObject player, JObject role, long now);
 
         [Handles(Cmds.LOGINREQ)]
         Message Login(Session s, Message request)

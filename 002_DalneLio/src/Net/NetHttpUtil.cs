@@ -59,20 +59,19 @@ namespace DalneLio.Px
         }
 
         /// <summary>
-        /// 读本地（file://）或网络上的图片
+        /// 读本地（相对 persistentDataPath 的路径或 file://）或网络上的图片，读不到时给同名的空白图
         /// </summary>
         public static IEnumerator GetLocalTexture(string url, UnityAction<Texture2D> callBack)
         {
             Uri uri = new Uri(url, UriKind.RelativeOrAbsolute);
-            Task<byte[]> task = uri.IsAbsoluteUri && !uri.IsFile ? Client.GetByteArrayAsync(uri) : File.ReadAllBytesAsync(uri.IsAbsoluteUri ? uri.LocalPath : url);
+            string path = uri.IsAbsoluteUri ? uri.LocalPath : Path.Combine(Application.persistentDataPath, url);
+            Task<byte[]> task = uri.IsAbsoluteUri && !uri.IsFile ? Client.GetByteArrayAsync(uri) : Task.FromResult(File.Exists(path) ? File.ReadAllBytes(path) : null);
             while (!task.IsCompleted) yield return null;
-            if (task.IsFaulted || task.IsCanceled)
+            if (task.IsFaulted || task.IsCanceled || task.Result == null)
             {
-                Debug.LogError("图片加载失败 " + url);
-                callBack.SafeInvoke(null);
-                yield break;
+                Debug.LogWarning("图片加载失败 " + url);
             }
-            callBack.SafeInvoke(new Texture2D(2, 2) { name = Path.GetFileNameWithoutExtension(uri.IsAbsoluteUri ? uri.LocalPath : url) });
+            callBack.SafeInvoke(new Texture2D(2, 2) { name = Path.GetFileNameWithoutExtension(path) });
         }
     }
 }

@@ -26,6 +26,7 @@ namespace DalneLio.Px
         BattleArray,
         Store,
         CloneBattleJoin,
+        Activity,
     }
 
     /// <summary>

@@ -288,6 +288,7 @@ namespace DalneLio.Px {
         /// InitDisplay does not clear.
         /// </summary>
         private void SetGetBtState() {
+            _helpButton.onClick.RemoveListener(OnClickHelp);
             _helpButton.onClick.AddListener(OnClickHelp);
             var getAble = _activityData.RewardStatus == GetStatus.GetAble;
 
@@ -295,10 +296,12 @@ namespace DalneLio.Px {
             _notifySelectText.gameObject.SetActive(!getAble && !_activityData.IsActivityStop);
             _activityStopText.gameObject.SetActive(!getAble && _activityData.IsActivityStop);
 
+            _buttonGet.onClick.RemoveListener(OnClickGet);
             if (getAble) {
                 _buttonGet.onClick.AddListener(OnClickGet);
             }
 
+            _detailCloseButton.onClick.RemoveListener(OnClickCloseDetailPanel);
             _detailCloseButton.onClick.AddListener(OnClickCloseDetailPanel);
 
             _activityTimeText.text = string.Format(TxtConst.Instance.ActivityDateLabelFormat, TemplateCenter.Instance.GetActivityOpenCloseTimeByTypeId(TypeId));

@@ -35,6 +35,7 @@ namespace DalneLio.Px
             TimeData time = role.Time;
             SingletonBase<TimeCenter>.Instance.InitByNetData(time.Date, time.Time, time.StartDate, time.DateLine);
             SingletonBase<Item.BagModel>.Instance.InitByNetData(role.Bag);
+            SingletonBase<ActivityModel>.Instance.InitByNetData(role.ActivityData);
 
             callBack.SafeInvoke(ResponseInfo.SuccessCreate());
         }

@@ -12,7 +12,7 @@ namespace Play
 {
     public static class BagCommands
     {
-        /// <summary>open VIEW [TAB]: a NodeViewEnum name; BagRoot takes a tab (All, Material, Shard, Misc).</summary>
+        /// <summary>open VIEW [TAB]: a NodeViewEnum name; BagRoot takes a tab (All, Material, Shard, Misc), Activity a type id.</summary>
         [Command("open")]
         public static void Open(string[] args)
         {

@@ -65,6 +65,14 @@ namespace DalneLio.Px
         public override void OnOpen(UnityAction callback, INodeViewParam param = null)
         {
             Instance = this;
+            // 从池里再次打开时重建页签和活动界面
+            _tabRoot.RemoveAllChildren();
+            _dots.Clear();
+            if (_currentView != null)
+            {
+                Destroy(_currentView.gameObject);
+                _currentView = null;
+            }
             Dictionary<int, WishPoolModel> wishPools = SingletonBase<ActivityModel>.Instance.WishPoolModelDic;
             foreach (int typeId in wishPools.Keys)
             {

@@ -34,6 +34,8 @@ namespace DalneLio.Px
             SingletonBase<TimeCenter>.Instance.InitByNetData(time.Date, time.Time, time.StartDate, time.DateLine);
             SingletonBase<Item.BagModel>.Instance.InitByNetData(role.Bag);
             SingletonBase<ActivityModel>.Instance.InitByNetData(role.ActivityData);
+            SingletonBase<HeroManagerModel>.Instance.InitByNetData(role.Heros);
+            SingletonBase<ChallengeManagerModel>.Instance.InitByNetData(role.Challenge);
 
             callBack.SafeInvoke(ResponseInfo.SuccessCreate());
         }

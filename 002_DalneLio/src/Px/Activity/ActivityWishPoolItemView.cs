@@ -22,7 +22,6 @@ namespace DalneLio.Px
         {
             _rewardIcon.Init(new RewardPreviewData(data.Item));
             _amountText.text = string.Format(TxtConst.Instance.ActivityWishPoolGetAmountFormatStr, data.Range[0], data.Range[1]);
-            _selectButton.onClick.RemoveAllListeners();
             _selectButton.onClick.AddListener(() => onSelect.SafeInvoke(posIndex, data.Id));
         }
     }

@@ -117,7 +117,7 @@ namespace Px.Tests
         public void TooFewKeysWarnAndSendNothing()
         {
             var bag = StartServers();
-            bag["items"][1]["count"] = 1;
+            bag["items"].First(e => (int)e["id"] == 3002)["count"] = 1;
             var o = Play("login guest", "open BagRoot", "tap " + Root + "Normal/Detail/UseButton", "tap " + Dialog + "UseButton", "screen", "sync");
             Assert.Contains("Max  Text \"Can open 0 of 3\"", o);
             Assert.Contains("Text  Text \"Not enough Tech Key. Get more Tech Key first.\"", o);

@@ -30,6 +30,9 @@ namespace Facebook.Unity
         public static string StandInAnswer = "cancel";
 
         public static bool IsInitialized { get; private set; }
+
+        // an engine reset is a fresh start of the app: not initialized, no token
+        static FB() { UnityEngine.EngineHost.Resetting += () => { IsInitialized = false; AccessToken.CurrentAccessToken = null; }; }
         public static bool IsLoggedIn { get { return AccessToken.CurrentAccessToken != null; } }
 
         public static void Init(InitDelegate onInitComplete = null, HideUnityDelegate onHideUnity = null, string authResponse = null)

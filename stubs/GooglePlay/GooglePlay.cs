@@ -63,6 +63,9 @@ public class GooglePlayConnection : SA_Singleton<GooglePlayConnection>
 
     public static GPConnectionState State = GPConnectionState.STATE_DISCONNECTED;
 
+    // an engine reset is a fresh start of the app: not connected
+    static GooglePlayConnection() { EngineHost.Resetting += () => { State = GPConnectionState.STATE_DISCONNECTED; ActionConnectionResultReceived = delegate { }; }; }
+
     public void Connect()
     {
         var result = new GooglePlayConnectionResult();

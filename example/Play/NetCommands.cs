@@ -105,6 +105,7 @@ namespace Play
         public static void SignIn(string[] args)
         {
             if (args.Length < 2) { Console.WriteLine("signin facebook|google ACCOUNT|cancel"); return; }
+            if (Servers == null) return;
             if (args[0] == "facebook") FB.StandInAnswer = args[1];
             else GooglePlayConnection.StandInAnswer = args[1] == "cancel" ? GP_ConnectionResultCode.CANCELED.ToString() : args[1];
             Console.WriteLine(args[0] + " sign-in answers " + args[1]);

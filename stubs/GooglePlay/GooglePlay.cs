@@ -61,7 +61,8 @@ public class GooglePlayConnection : SA_Singleton<GooglePlayConnection>
 
     public static event Action<GooglePlayConnectionResult> ActionConnectionResultReceived = delegate { };
 
-    public static GPConnectionState State = GPConnectionState.STATE_DISCONNECTED;
+    /// <summary>Connected while this run of the player holds a signed-in player.</summary>
+    public static GPConnectionState State { get { return GooglePlayManager.Instance.player != null ? GPConnectionState.STATE_CONNECTED : GPConnectionState.STATE_DISCONNECTED; } }
 
     public void Connect()
     {
@@ -71,7 +72,6 @@ public class GooglePlayConnection : SA_Singleton<GooglePlayConnection>
         else
         {
             GooglePlayManager.Instance.player = new GooglePlayerTemplate { playerId = StandInAnswer };
-            State = GPConnectionState.STATE_CONNECTED;
         }
         ActionConnectionResultReceived(result);
     }

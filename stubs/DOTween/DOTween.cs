@@ -1,5 +1,6 @@
 // Stand-in for DOTween (DG.Tweening): DOTween.To for float/int/Vector3/Color, the shortcuts and settings the
 // game calls; tweens advance with the engine stand-in's frames (after Update), eased, delayed or reversed (From).
+// Also Unity's AnimationCurve and Keyframe (UnityEngine), which the eases read.
 using System;
 using System.Collections.Generic;
 using UnityEngine;

@@ -61,8 +61,7 @@ public class GooglePlayConnection : SA_Singleton<GooglePlayConnection>
 
     public static event Action<GooglePlayConnectionResult> ActionConnectionResultReceived = delegate { };
 
-    /// <summary>Connected while this run of the player holds a signed-in player.</summary>
-    public static GPConnectionState State { get { return GooglePlayManager.Instance.player != null ? GPConnectionState.STATE_CONNECTED : GPConnectionState.STATE_DISCONNECTED; } }
+    public static GPConnectionState State = GPConnectionState.STATE_DISCONNECTED;
 
     // an engine reset is a fresh start of the app: not connected
     static GooglePlayConnection() { EngineHost.Resetting += () => { State = GPConnectionState.STATE_DISCONNECTED; ActionConnectionResultReceived = delegate { }; }; }
@@ -75,6 +74,7 @@ public class GooglePlayConnection : SA_Singleton<GooglePlayConnection>
         else
         {
             GooglePlayManager.Instance.player = new GooglePlayerTemplate { playerId = StandInAnswer };
+            State = GPConnectionState.STATE_CONNECTED;
         }
         ActionConnectionResultReceived(result);
     }

@@ -9,6 +9,7 @@ namespace Px.Tests
         const string C = "PoolController/General/ChallengeRoot/";
         const string Team = C + "Front/TeamCreate/";
         const string Arena = C + "Front/EnemyRoot/EnemyArena/";
+        const string Array = "PoolController/General/BattleArrayRoot/";
         // floor 2 (index 1) of 10, Luna (102) hurt, Titan (108) fallen; floors below 4 can be swept; floor index 2 is a Strengthen floor
         const string Start = "{'currentFloor': 1, 'stars': 12, 'todayScore': 340, 'atkGain': 5, 'heroStats': [{'key': 102, 'value': 600}, {'key': 108, 'value': 0}], 'sweepFloor': 4}";
 
@@ -36,14 +37,14 @@ namespace Px.Tests
 
             var list = Play("tap " + Arena + "EnemyShow", "tap " + Team + "Head0", "screen");
             Assert.Contains("SelectTeamItem108  Button disabled", list);
-            var one = Play("tap SelectTeam/List/SelectTeamItem102", "wait 1", "challenge", "screen");
+            var one = Play("tap PoolController/General/SelectTeamRoot/List/SelectTeamItem102", "wait 1", "challenge", "screen");
             Assert.Contains("team [Luna 600/1500], hp 600/1500, rating 2100", one);
             Assert.Contains("Text  Text \"600/1500\"", one);
             Assert.Contains("Fill  Image none fill 0.4", one);
 
             Assert.Contains("team [Luna 600/1500, Orion 2000/2000, Rex 1800/1800, Kai 1700/1700, Mira 1300/1300, Nyx 1400/1400], hp 8800/9700",
                 Play("tap " + Team + "QuickSetTeam", "wait 1", "challenge"));
-            var formed = Play("tap " + Team + "Embattle", "tap BattleArray/Slot0", "tap BattleArray/Slot5", "tap BattleArray/ConfirmButton", "wait 1", "challenge", "screen");
+            var formed = Play("tap " + Team + "Embattle", "tap " + Array + "Slot0", "tap " + Array + "Slot5", "tap " + Array + "ConfirmButton", "wait 1", "challenge", "screen");
             Assert.Contains("team [Nyx 1400/1400, Orion 2000/2000, Rex 1800/1800, Kai 1700/1700, Mira 1300/1300, Luna 600/1500]", formed);
             Assert.Contains("Text  Text \"8800/9700\"", formed);
             Assert.True(formed.IndexOf("char_nyx") < formed.IndexOf("char_luna"));

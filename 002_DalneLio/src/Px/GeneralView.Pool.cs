@@ -32,6 +32,17 @@ namespace DalneLio.Px
                 Destroy(go);
         }
 
+        //通用对象池预载的（如 Common/SelectTeamRoot）或 PoolController 通用预设表里的预设
+        private static GameObject GeneralPrefab(string prefabName)
+        {
+            SpawnPool pool;
+            Transform prefab;
+            string path;
+            if (PoolManager.Pools.TryGetValue(PoolController.Pools.General.ToString(), out pool) && pool.prefabs.TryGetValue(prefabName, out prefab))
+                return prefab.gameObject;
+            return PoolController.m_GeneralPrefabsNames != null && PoolController.m_GeneralPrefabsNames.TryGetValue(prefabName, out path) ? Resources.Load<GameObject>(path) : null;
+        }
+
         private static bool InGeneralPool(string prefabName)
         {
             SpawnPool pool;

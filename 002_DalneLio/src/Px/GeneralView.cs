@@ -90,7 +90,8 @@ namespace DalneLio.Px
         private static GameObject LoadNodeViewPrefab(string name)
         {
             string folder = name.EndsWith("Root") ? name.Substring(0, name.Length - 4) : name;
-            return Resources.Load<GameObject>(folder + "/" + name) ?? Resources.Load<GameObject>(folder + "/" + name + "Root");
+            return GeneralPrefab(name) ?? Resources.Load<GameObject>(folder + "/" + name)
+                ?? GeneralPrefab(name + "Root") ?? Resources.Load<GameObject>(folder + "/" + name + "Root");
         }
     }
 }

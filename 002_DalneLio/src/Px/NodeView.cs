@@ -15,7 +15,7 @@ namespace DalneLio.PureMVC.Interfaces
 namespace DalneLio.Px
 {
     /// <summary>
-    /// 由 GeneralView 打开的界面，预设放在 Resources/{名字去掉Root}/{名字} 或 .../{名字}Root
+    /// 由 GeneralView 打开的界面，预设先按名字 X、再按 XRoot 找：通用对象池或 PoolController 的通用预设表，否则 Resources/{X去掉Root}/ 下同名预设
     /// </summary>
     public enum NodeViewEnum
     {

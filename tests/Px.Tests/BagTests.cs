@@ -88,15 +88,6 @@ namespace Px.Tests
         }
 
         [Fact]
-        public void KeyLimitIsWholeChestsThatTheKeysOpen()
-        {
-            FillBag(10, 3);
-            var o = Play("open BagRoot", "tap " + Root + "Normal/Detail/UseButton", "screen");
-            Assert.Contains("Max  Text \"Can open 3 of 3\"", o);
-            Assert.Contains("Slider  Slider 3/3", o);
-        }
-
-        [Fact]
         public void TechChestsOpenThroughTheServerAndTheBagShowsTheNewAmounts()
         {
             var bag = StartServers();

@@ -41,6 +41,9 @@ namespace Px.Tests
             Assert.Contains("team [Luna 600/1500], hp 600/1500, rating 2100", one);
             Assert.Contains("Text  Text \"600/1500\"", one);
             Assert.Contains("Fill  Image none fill 0.4", one);
+            // the pooled SelectTeamRoot opens again with a fresh list
+            Assert.Equal(2, Play("tap " + Team + "Head1", "screen").Split("SelectTeamItem105").Length);
+            Assert.Contains("team [Luna 600/1500, Orion 2000/2000]", Play("tap PoolController/General/SelectTeamRoot/List/SelectTeamItem105", "wait 1", "challenge"));
 
             Assert.Contains("team [Luna 600/1500, Orion 2000/2000, Rex 1800/1800, Kai 1700/1700, Mira 1300/1300, Nyx 1400/1400], hp 8800/9700",
                 Play("tap " + Team + "QuickSetTeam", "wait 1", "challenge"));

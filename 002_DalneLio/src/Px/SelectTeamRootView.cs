@@ -63,7 +63,6 @@ namespace DalneLio.Px
             _param = (SelectTeamParam)param;
             _selectedCount = 0;
             _titleText.text = _param.Title.IsNOTNullOrEmpty() ? _param.Title : _defaultTitle;
-            _listRoot.RemoveAllChildren();
             foreach (HeroModel hero in SingletonBase<HeroManagerModel>.Instance.GetSortedHeroModels(_param.SortRules))
             {
                 bool selectable = Array.IndexOf(_param.SelectableStatus, hero.GlobalStatus) >= 0;
@@ -74,6 +73,13 @@ namespace DalneLio.Px
                 item.name = _itemPrefab.name + hero.Id;
                 item.GetComponent<SelectTeamHeroItem>().Init(hero, selected, selectable && !selected, OnSelectHero);
             }
+            callback.SafeInvoke();
+        }
+
+        //对象池里的界面关闭时清空列表，下次打开时旧的英雄已经销毁
+        public override void OnClose(UnityAction callback)
+        {
+            _listRoot.RemoveAllChildren();
             callback.SafeInvoke();
         }
 

@@ -88,12 +88,12 @@ namespace Px.Tests
         }
 
         [Fact]
-        public void KeyLimitIsWholeChestsThatTheKeysOpen()
+        public void AnEmptyBagShowsTheEmptyNoteOnEveryTab()
         {
-            FillBag(10, 3);
-            var o = Play("open BagRoot", "tap " + Root + "Normal/Detail/UseButton", "screen");
-            Assert.Contains("Max  Text \"Can open 3 of 3\"", o);
-            Assert.Contains("Slider  Slider 3/3", o);
+            SingletonBase<BagModel>.Instance.InitByNetData(Bag.DefaultInstance);
+            var o = Play("open BagRoot", "tap " + Root + "Tabs/Material", "screen");
+            Assert.DoesNotContain("error", o);
+            Assert.Contains("Null  Text \"No items\"", o);
         }
 
         [Fact]

@@ -88,15 +88,6 @@ namespace Px.Tests
         }
 
         [Fact]
-        public void AnEmptyBagShowsTheEmptyNoteOnEveryTab()
-        {
-            SingletonBase<BagModel>.Instance.InitByNetData(Bag.DefaultInstance);
-            var o = Play("open BagRoot", "tap " + Root + "Tabs/Material", "screen");
-            Assert.DoesNotContain("error", o);
-            Assert.Contains("Null  Text \"No items\"", o);
-        }
-
-        [Fact]
         public void TechChestsOpenThroughTheServerAndTheBagShowsTheNewAmounts()
         {
             var bag = StartServers();

@@ -146,7 +146,7 @@ public class BagRootView : NodeView
             _currentModel = _tabDatas[0][0];
         UpdateView();
         // Lets listeners such as the row cells follow the newly selected first item.
-        if (_currentModel != null) _changeItemEvent.Invoke(_currentModel);
+        _changeItemEvent.Invoke(_currentModel);
     }
 
 

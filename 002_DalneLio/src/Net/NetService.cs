@@ -1,11 +1,5 @@
-using System;
-using System.Collections;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Net.Sockets;
-using System.Threading;
-using UnityEngine;
-using UnityEngine.Events;
+using System.IO;
 using com.zenvovex.px.protocol.protobuf;
 using pb = Google.ProtocolBuffers;
 
@@ -13,21 +7,19 @@ namespace DalneLio.Px.Net
 {
     /// <summary>
     /// 与逻辑服务器的TCP连接：收发长度前缀的 Message。
-    /// 收到的消息放进队列，由帧（协程）在主线程里交给请求的回调或者推送的接收者
+    /// 回复交给请求的回调，推送交给为它的 Cmd 登记的接收者
     /// </summary>
-    public class NetService
+    public class NetService : DelimitedConnection<Message, int>
     {
         private static NetService _instance;
 
         private static readonly pb::ExtensionRegistry Registry = CreateRegistry();
 
-        private TcpClient _client;
-        private NetworkStream _stream;
-        private Coroutine _pump;
-        // 跑收消息协程的组件；它被销毁（引擎重来）时连接也就不能用了
-        private CoroutineUtil _pumpOwner;
-        private readonly Dictionary<int, Queue<UnityAction<Message>>> _requests = new Dictionary<int, Queue<UnityAction<Message>>>();
         private readonly Dictionary<int, IPushRecevier> _pushRecevier = new Dictionary<int, IPushRecevier>();
+
+        private NetService() : base("连接逻辑服务器失败 ", "未连接，丢弃请求 ")
+        {
+        }
 
         public static NetService GetInstance()
         {
@@ -42,88 +34,23 @@ namespace DalneLio.Px.Net
             return registry;
         }
 
-        public bool IsConnected
+        protected override Message Read(Stream stream)
         {
-            get { return _client != null && _client.Connected && _pumpOwner != null; }
+            return Message.ParseDelimitedFrom(stream, Registry);
         }
 
-        public void Connect(string ip, int port, UnityAction<bool> callBack)
+        protected override void Write(Message msg, Stream stream)
         {
-            Disconnect();
-            TcpClient client = new TcpClient();
-            Exception error = null;
-            bool done = false;
-            client.BeginConnect(ip, port, ar =>
-            {
-                try { client.EndConnect(ar); }
-                catch (Exception e) { error = e; }
-                done = true;
-            }, null);
-            CoroutineUtil.StartMonoCoroutine(WaitConnect(client, () => done, () => error, callBack));
+            msg.WriteDelimitedTo(stream);
         }
 
-        private IEnumerator WaitConnect(TcpClient client, Func<bool> done, Func<Exception> error, UnityAction<bool> callBack)
+        protected override int CmdOf(Message msg)
         {
-            while (!done()) yield return null;
-            if (error() != null)
-            {
-                Debug.LogError("连接逻辑服务器失败 " + error().Message);
-                client.Close();
-                callBack.SafeInvoke(false);
-                yield break;
-            }
-            _client = client;
-            _stream = client.GetStream();
-            NetworkStream stream = _stream;
-            ConcurrentQueue<Message> received = new ConcurrentQueue<Message>();
-            new Thread(() => Receive(stream, received)) { IsBackground = true }.Start();
-            _pumpOwner = CoroutineUtil.Instance;
-            _pump = CoroutineUtil.StartMonoCoroutine(Pump(received));
-            callBack.SafeInvoke(true);
+            return msg.Cmd;
         }
 
-        private void Receive(NetworkStream stream, ConcurrentQueue<Message> received)
+        protected override void OnPush(Message msg)
         {
-            try
-            {
-                while (true) received.Enqueue(Message.ParseDelimitedFrom(stream, Registry));
-            }
-            catch (Exception)
-            {
-                // 连接断开
-                received.Enqueue(null);
-            }
-        }
-
-        /// <summary>
-        /// 每帧把收到的消息交出去
-        /// </summary>
-        private IEnumerator Pump(ConcurrentQueue<Message> received)
-        {
-            while (true)
-            {
-                Message msg;
-                while (received.TryDequeue(out msg))
-                {
-                    if (msg == null)
-                    {
-                        Disconnect();
-                        yield break;
-                    }
-                    Dispatch(msg);
-                }
-                yield return null;
-            }
-        }
-
-        private void Dispatch(Message msg)
-        {
-            Queue<UnityAction<Message>> waiting;
-            if (_requests.TryGetValue(msg.Cmd, out waiting) && waiting.Count > 0)
-            {
-                waiting.Dequeue().SafeInvoke(msg);
-                return;
-            }
             IPushRecevier recevier;
             if (_pushRecevier.TryGetValue(msg.Cmd, out recevier))
             {
@@ -135,38 +62,9 @@ namespace DalneLio.Px.Net
             }
         }
 
-        public void Send(Message msg, UnityAction<Message> callBack)
-        {
-            if (!IsConnected)
-            {
-                Debug.LogError("未连接，丢弃请求 " + msg.Cmd);
-                return;
-            }
-            Queue<UnityAction<Message>> waiting;
-            if (!_requests.TryGetValue(msg.Cmd, out waiting))
-            {
-                _requests[msg.Cmd] = waiting = new Queue<UnityAction<Message>>();
-            }
-            waiting.Enqueue(callBack);
-            msg.WriteDelimitedTo(_stream);
-        }
-
         public void RegistPushRecevier(int cmd, IPushRecevier recevier)
         {
             _pushRecevier[cmd] = recevier;
-        }
-
-        public void Disconnect()
-        {
-            if (_client == null) return;
-            Debug.Log("NetService Disconnect");
-            _client.Close();
-            _client = null;
-            _stream = null;
-            _requests.Clear();
-            if (_pumpOwner != null) _pumpOwner.StopCoroutine(_pump);
-            _pump = null;
-            _pumpOwner = null;
         }
     }
 }

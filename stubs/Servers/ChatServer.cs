@@ -1,14 +1,10 @@
 // Stands in for the game's chat (TK) server (TCP on 127.0.0.1): length-delimited TKMessages, one session a connection.
 using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using com.zenvovex.chat.protocol.protobuf;
 using Google.ProtocolBuffers;
-using Newtonsoft.Json.Linq;
 
 namespace Px.Servers
 {
@@ -17,25 +13,16 @@ namespace Px.Servers
     /// player's entry marks a blacklisted player, "team" puts players in one team. A text goes back as a push to the
     /// players of its channel (world: everyone, guild: the same guild token, team: the same team, else the sender).
     /// </summary>
-    public sealed class ChatServer : IDisposable
+    public sealed class ChatServer : DelimitedServer<ChatSession>
     {
         public const int ErrBadToken = 1, ErrNotLoggedIn = 2, ErrRefused = 3;
 
-        public readonly PlayerStore Store;
-        public readonly int Port;
         /// <summary>Requests received so far.</summary>
         public int Requests;
-        readonly TcpListener listener;
-        readonly List<ChatSession> sessions = new List<ChatSession>();
         static readonly ExtensionRegistry Registry = CreateRegistry();
 
-        public ChatServer(PlayerStore store, int port)
+        public ChatServer(PlayerStore store, int port) : base(store, port, "chat server")
         {
-            Store = store;
-            listener = new TcpListener(IPAddress.Loopback, port);
-            listener.Start();
-            Port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            new Thread(Accept) { IsBackground = true }.Start();
         }
 
         static ExtensionRegistry CreateRegistry()
@@ -45,39 +32,18 @@ namespace Px.Servers
             return r;
         }
 
-        void Accept()
+        protected override ChatSession Open(TcpClient client)
         {
-            while (true)
-            {
-                TcpClient client;
-                try { client = listener.AcceptTcpClient(); }
-                catch (Exception) { return; }
-                var s = new ChatSession(client);
-                lock (sessions) sessions.Add(s);
-                new Thread(() => Serve(s)) { IsBackground = true }.Start();
-            }
+            return new ChatSession(client);
         }
 
-        void Serve(ChatSession s)
+        protected override void Answer(ChatSession s)
         {
-            try
-            {
-                while (true)
-                {
-                    TKMessage request = TKMessage.ParseDelimitedFrom(s.Stream, Registry);
-                    Interlocked.Increment(ref Requests);
-                    TKMessage reply;
-                    lock (Store) reply = Handle(s, request);
-                    s.Send(reply);
-                }
-            }
-            catch (IOException) { }
-            catch (Exception e) { Console.Error.WriteLine("chat server: " + e.GetBaseException().Message); }
-            finally
-            {
-                lock (sessions) sessions.Remove(s);
-                s.Close();
-            }
+            TKMessage request = TKMessage.ParseDelimitedFrom(s.Stream, Registry);
+            Interlocked.Increment(ref Requests);
+            TKMessage reply;
+            lock (Store) reply = Handle(s, request);
+            s.Send(reply);
         }
 
         TKMessage Handle(ChatSession s, TKMessage request)
@@ -124,8 +90,7 @@ namespace Px.Servers
         /// <summary>The players a text on the channel goes to; null if the sender may not send there.</summary>
         ChatSession[] Targets(ChatSession sender, TKChannel channel)
         {
-            ChatSession[] all;
-            lock (sessions) all = sessions.Where(x => x.Player != null).ToArray();
+            ChatSession[] all = LoggedIn();
             string team = (string)sender.Player["team"];
             switch (channel)
             {
@@ -153,8 +118,7 @@ namespace Px.Servers
 
         int PushAll(TKMessage msg)
         {
-            ChatSession[] targets;
-            lock (sessions) targets = sessions.Where(x => x.Player != null).ToArray();
+            ChatSession[] targets = LoggedIn();
             foreach (var s in targets) s.Send(msg);
             return targets.Length;
         }
@@ -170,30 +134,18 @@ namespace Px.Servers
         {
             return PushAll(Reply(TKCmds.SYS_ROBBET_NOTICE, TKSysRedBagNotice.Msg, TKSysRedBagNotice.CreateBuilder().SetTs(Now()).Build()));
         }
-
-        public void Dispose()
-        {
-            listener.Stop();
-            lock (sessions) foreach (var s in sessions.ToArray()) s.Close();
-        }
     }
 
-    /// <summary>One chat connection; Player is its entry in the player file once logged in, Guild its guild token.</summary>
-    public sealed class ChatSession
+    /// <summary>One chat connection; Guild is its guild token.</summary>
+    public sealed class ChatSession : ServerSession
     {
-        readonly TcpClient client;
-        public readonly NetworkStream Stream;
-        public JObject Player;
-        public int RoleId;
         public string Guild;
 
-        internal ChatSession(TcpClient client) { this.client = client; Stream = client.GetStream(); }
+        internal ChatSession(TcpClient client) : base(client) { }
 
         public void Send(TKMessage msg)
         {
             lock (this) msg.WriteDelimitedTo(Stream);
         }
-
-        internal void Close() { client.Close(); }
     }
 }

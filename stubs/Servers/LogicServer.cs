@@ -1,12 +1,9 @@
 // Stands in for the game's logic server (TCP on 127.0.0.1): length-delimited protocol Messages, dispatched by Cmd.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
-using System.Threading;
 using com.zenvovex.px.protocol.protobuf;
 using Google.ProtocolBuffers;
 using Newtonsoft.Json.Linq;
@@ -25,29 +22,20 @@ namespace Px.Servers
     /// Each request goes to Handlers[cmd] (filled from the [Handles] methods of this partial class: one file per area,
     /// or set directly); what it returns is sent back (null: nothing). A request before login gets the error reply.
     /// </summary>
-    public sealed partial class LogicServer : IDisposable
+    public sealed partial class LogicServer : DelimitedServer<Session>
     {
         public const int ErrNoHandler = 1, ErrNotLoggedIn = 2, ErrBadToken = 3;
 
         public readonly Dictionary<int, Func<Session, Message, Message>> Handlers = new Dictionary<int, Func<Session, Message, Message>>();
-        public readonly PlayerStore Store;
-        public readonly int Port;
-        readonly TcpListener listener;
-        readonly List<Session> sessions = new List<Session>();
         static readonly ExtensionRegistry Registry = CreateRegistry();
 
-        public LogicServer(PlayerStore store, int port)
+        public LogicServer(PlayerStore store, int port) : base(store, port, "logic server")
         {
-            Store = store;
             foreach (var m in GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
             {
                 var h = m.GetCustomAttribute<HandlesAttribute>();
                 if (h != null) Handlers[h.Cmd] = (Func<Session, Message, Message>)m.CreateDelegate(typeof(Func<Session, Message, Message>), this);
             }
-            listener = new TcpListener(IPAddress.Loopback, port);
-            listener.Start();
-            Port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            new Thread(Accept) { IsBackground = true }.Start();
         }
 
         static ExtensionRegistry CreateRegistry()
@@ -57,40 +45,19 @@ namespace Px.Servers
             return r;
         }
 
-        void Accept()
+        protected override Session Open(TcpClient client)
         {
-            while (true)
-            {
-                TcpClient client;
-                try { client = listener.AcceptTcpClient(); }
-                catch (Exception) { return; }
-                var s = new Session(client);
-                lock (sessions) sessions.Add(s);
-                new Thread(() => Serve(s)) { IsBackground = true }.Start();
-            }
+            return new Session(client);
         }
 
-        void Serve(Session s)
+        protected override void Answer(Session s)
         {
-            try
-            {
-                while (true)
-                {
-                    Message request = Message.ParseDelimitedFrom(s.Stream, Registry);
-                    Message reply;
-                    if (request.Cmd != Cmds.LOGINREQ && s.Player == null) reply = Error(request.Cmd, ErrNotLoggedIn, "not logged in");
-                    else if (!Handlers.TryGetValue(request.Cmd, out var handler)) reply = Error(request.Cmd, ErrNoHandler, "no handler for " + request.Cmd);
-                    else lock (Store) reply = handler(s, request);
-                    if (reply != null) s.Send(reply);
-                }
-            }
-            catch (IOException) { }
-            catch (Exception e) { Console.Error.WriteLine("logic server: " + e.GetBaseException().Message); }
-            finally
-            {
-                lock (sessions) sessions.Remove(s);
-                s.Close();
-            }
+            Message request = Message.ParseDelimitedFrom(s.Stream, Registry);
+            Message reply;
+            if (request.Cmd != Cmds.LOGINREQ && s.Player == null) reply = Error(request.Cmd, ErrNotLoggedIn, "not logged in");
+            else if (!Handlers.TryGetValue(request.Cmd, out var handler)) reply = Error(request.Cmd, ErrNoHandler, "no handler for " + request.Cmd);
+            else lock (Store) reply = handler(s, request);
+            if (reply != null) s.Send(reply);
         }
 
         public static Message Reply<T>(int cmd, GeneratedExtensionLite<Message, T> ext, T payload)
@@ -106,8 +73,7 @@ namespace Px.Servers
         /// <summary>Sends the notice to every logged-in player; returns how many got it.</summary>
         public int Push<T>(int cmd, GeneratedExtensionLite<Message, T> ext, T payload)
         {
-            Session[] targets;
-            lock (sessions) targets = sessions.Where(x => x.Player != null).ToArray();
+            Session[] targets = LoggedIn();
             foreach (var s in targets) s.Send(Reply(cmd, ext, payload));
             return targets.Length;
         }
@@ -139,29 +105,16 @@ namespace Px.Servers
                 .SetBestLevel(Store.Players.Max(p => (int)p["role"]["level"])).SetRole(BuildRole(s.Player));
             return Reply(request.Cmd, LoginRes.Msg, res.Build());
         }
-
-        public void Dispose()
-        {
-            listener.Stop();
-            lock (sessions) foreach (var s in sessions.ToArray()) s.Close();
-        }
     }
 
-    /// <summary>One client connection; Player is its entry in the player file once logged in.</summary>
-    public sealed class Session
+    /// <summary>A connection to the logic server.</summary>
+    public sealed class Session : ServerSession
     {
-        readonly TcpClient client;
-        public readonly NetworkStream Stream;
-        public JObject Player;
-        public int RoleId;
-
-        internal Session(TcpClient client) { this.client = client; Stream = client.GetStream(); }
+        internal Session(TcpClient client) : base(client) { }
 
         public void Send(Message msg)
         {
             lock (this) msg.WriteDelimitedTo(Stream);
         }
-
-        internal void Close() { client.Close(); }
     }
 }

@@ -12,7 +12,6 @@ namespace UnityEngine
     public struct Keyframe
     {
         public float time, value;
-        public Keyframe(float time, float value) { this.time = time; this.value = value; }
     }
 
     // Linear between keys (the stand-in keeps no tangents).
@@ -37,7 +36,7 @@ namespace DG.Tweening
     public delegate T DOGetter<out T>();
     public delegate void DOSetter<in T>(T pNewValue);
     public delegate void TweenCallback();
-    public enum Ease { Unset, Linear, OutQuad, OutElastic }
+    public enum Ease { Linear, OutQuad, OutElastic }
 
     public abstract class Tween
     {

@@ -14,7 +14,6 @@ namespace Facebook.Unity
 
     public interface ILoginResult : IResult
     {
-        AccessToken AccessToken { get; }
     }
 
     public class AccessToken
@@ -45,13 +44,12 @@ namespace Facebook.Unity
         {
             var result = new LoginResult();
             if (StandInAnswer != "cancel" && StandInAnswer != "error" && !string.IsNullOrEmpty(StandInAnswer))
-                AccessToken.CurrentAccessToken = result.AccessToken = new AccessToken(StandInAnswer);
+                AccessToken.CurrentAccessToken = new AccessToken(StandInAnswer);
             if (callback != null) callback(result);
         }
 
         class LoginResult : ILoginResult
         {
-            public AccessToken AccessToken { get; set; }
         }
     }
 }

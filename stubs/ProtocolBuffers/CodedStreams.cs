@@ -46,11 +46,6 @@ namespace Google.ProtocolBuffers
             this.input = input;
         }
 
-        public static CodedInputStream CreateInstance(byte[] data)
-        {
-            return new CodedInputStream(new Proto.CodedInputStream(data));
-        }
-
         private static T Read<T>(Func<T> read)
         {
             try

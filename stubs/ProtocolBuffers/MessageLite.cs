@@ -45,13 +45,6 @@ namespace Google.ProtocolBuffers
             return data;
         }
 
-        public void WriteTo(Stream output)
-        {
-            CodedOutputStream coded = new CodedOutputStream(new Google.Protobuf.CodedOutputStream(output, true));
-            WriteTo(coded);
-            coded.Flush();
-        }
-
         public void WriteDelimitedTo(Stream output)
         {
             CodedOutputStream coded = new CodedOutputStream(new Google.Protobuf.CodedOutputStream(output, true));
@@ -297,26 +290,10 @@ namespace Google.ProtocolBuffers
         where TMessage : ExtendableMessageLite<TMessage, TBuilder>
         where TBuilder : ExtendableBuilderLite<TMessage, TBuilder>, new()
     {
-        public bool HasExtension<TExtension>(GeneratedExtensionLite<TMessage, TExtension> extension)
-        {
-            return MessageBeingBuilt.HasExtension(extension);
-        }
-
-        public TExtension GetExtension<TExtension>(GeneratedExtensionLite<TMessage, TExtension> extension)
-        {
-            return MessageBeingBuilt.GetExtension(extension);
-        }
-
         public TBuilder SetExtension<TExtension>(GeneratedExtensionLite<TMessage, TExtension> extension, TExtension value)
         {
             ThrowHelper.ThrowIfNull(value, "value");
             MessageBeingBuilt.extensions[extension.Number] = (IMessageLite) value;
-            return ThisBuilder;
-        }
-
-        public TBuilder ClearExtension<TExtension>(GeneratedExtensionLite<TMessage, TExtension> extension)
-        {
-            MessageBeingBuilt.extensions.Remove(extension.Number);
             return ThisBuilder;
         }
 

@@ -20,13 +20,11 @@ namespace UnityEngine
     {
         public static float time { get { return EngineHost.time; } }
         public static float deltaTime { get { return EngineHost.deltaTime; } }
-        public static float unscaledDeltaTime { get { return EngineHost.deltaTime; } }
         public static float realtimeSinceStartup { get { return EngineHost.time; } }
     }
 
     public static partial class Application
     {
-        public static bool isPlaying { get { return true; } }
         public static string persistentDataPath { get { Directory.CreateDirectory(EngineHost.DataPath); return EngineHost.DataPath; } }
         public static event Action quitting;
         public static void Quit()
@@ -50,9 +48,8 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public sealed class RequireComponent : Attribute
     {
-        public Type m_Type0, m_Type1;
+        public Type m_Type0;
         public RequireComponent(Type requiredComponent) { m_Type0 = requiredComponent; }
-        public RequireComponent(Type requiredComponent, Type requiredComponent2) { m_Type0 = requiredComponent; m_Type1 = requiredComponent2; }
     }
 
     public class YieldInstruction { }
@@ -73,16 +70,13 @@ namespace UnityEngine
     {
         internal int doneFrame;
         public bool isDone { get { return EngineHost.frameCount >= doneFrame; } }
-        public float progress { get { return isDone ? 1f : 0f; } }
     }
 
     public class TextAsset : Object
     {
         readonly byte[] data;
-        public TextAsset(string text) : this(System.Text.Encoding.UTF8.GetBytes(text)) { }
         internal TextAsset(byte[] data) { this.data = data; }
         public string text { get { return System.Text.Encoding.UTF8.GetString(data).TrimStart('\uFEFF'); } }
-        public byte[] bytes { get { return data; } }
     }
 
     public class Texture : Object

@@ -26,9 +26,7 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original) where T : Object { return (T)Clone.Of(original, null); }
         public static T Instantiate<T>(T original, Transform parent) where T : Object { return (T)Clone.Of(original, parent); }
-        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object { return (T)Clone.Of(original, parent); }
         public static Object Instantiate(Object original) { return Clone.Of(original, null); }
-        public static Object Instantiate(Object original, Transform parent) { return Clone.Of(original, parent); }
 
         public static void Destroy(Object obj) { Destroy(obj, 0f); }
         public static void Destroy(Object obj, float t) { if (obj) EngineHost.ScheduleDestroy(obj, Time.time + t); }
@@ -42,7 +40,6 @@ namespace UnityEngine
             return EngineHost.AllObjects().SelectMany(g => g.components).FirstOrDefault(c => type.IsInstanceOfType(c) && c.gameObject.activeInHierarchy)
                 ?? (Object)(type.IsAssignableFrom(typeof(GameObject)) ? EngineHost.AllObjects().FirstOrDefault(g => g.activeInHierarchy) : null);
         }
-        public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
     }
 
     public class Component : Object
@@ -53,13 +50,8 @@ namespace UnityEngine
         public override string name { get { return go == null ? base.name : go.name; } set { if (go != null) go.name = value; } }
 
         public T GetComponent<T>() { return go.GetComponent<T>(); }
-        public Component GetComponent(Type t) { return go.GetComponent(t); }
-        public Component GetComponent(string type) { return go.GetComponent(type); }
         public T[] GetComponents<T>() { return go.GetComponents<T>(); }
         public T GetComponentInChildren<T>() { return go.GetComponentInChildren<T>(); }
-        public T GetComponentInChildren<T>(bool includeInactive) { return go.GetComponentInChildren<T>(includeInactive); }
-        public T[] GetComponentsInChildren<T>() { return go.GetComponentsInChildren<T>(); }
-        public T[] GetComponentsInChildren<T>(bool includeInactive) { return go.GetComponentsInChildren<T>(includeInactive); }
         public T GetComponentInParent<T>() { return go.GetComponentInParent<T>(); }
 
         // lifecycle state kept by the engine

@@ -24,23 +24,17 @@ namespace UnityEngine.EventSystems
     public class BaseEventData
     {
         public BaseEventData(EventSystem eventSystem) { }
-        public bool used { get; private set; }
-        public void Use() { used = true; }
     }
 
     public class PointerEventData : BaseEventData
     {
-        public enum InputButton { Left, Right, Middle }
+        public enum InputButton { Left }
         public PointerEventData(EventSystem eventSystem) : base(eventSystem) { }
         public InputButton button { get; set; }
         public Vector2 position { get; set; }
         public Vector2 delta { get; set; }
-        public Vector2 pressPosition { get; set; }
         public GameObject pointerPress { get; set; }
         public GameObject pointerDrag { get; set; }
-        public bool dragging { get; set; }
-        public bool eligibleForClick { get; set; }
-        public int clickCount { get; set; }
     }
 
     public interface IEventSystemHandler { }
@@ -74,7 +68,7 @@ namespace UnityEngine.EventSystems
 
         internal static void Press(GameObject go, float holdSeconds)
         {
-            var e = new PointerEventData(EventSystem.current) { eligibleForClick = true, clickCount = 1 };
+            var e = new PointerEventData(EventSystem.current);
             Execute<IPointerEnterHandler>(HandlerOf<IPointerEnterHandler>(go), h => h.OnPointerEnter(e));
             e.pointerPress = HandlerOf<IPointerDownHandler>(go) ?? HandlerOf<IPointerClickHandler>(go);
             Execute<IPointerDownHandler>(HandlerOf<IPointerDownHandler>(go), h => h.OnPointerDown(e));
@@ -91,7 +85,6 @@ namespace UnityEngine.EventSystems
             Execute<IPointerDownHandler>(e.pointerPress, h => h.OnPointerDown(e));
             e.pointerDrag = HandlerOf<IDragHandler>(go) ?? HandlerOf<IBeginDragHandler>(go);
             Execute<IBeginDragHandler>(e.pointerDrag, h => h.OnBeginDrag(e));
-            e.dragging = true;
             for (int i = 0; i < frames; i++)
             {
                 e.delta = delta / frames;

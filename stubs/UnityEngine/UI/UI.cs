@@ -22,7 +22,6 @@ namespace UnityEngine
     {
         public float alpha = 1f;
         public bool interactable = true;
-        public bool blocksRaycasts = true;
         public bool ignoreParentGroups;
     }
 
@@ -38,14 +37,12 @@ namespace UnityEngine.UI
     {
         public Vector3 position;
         public Color color;
-        public Vector2 uv0;
     }
 
     public class VertexHelper
     {
         readonly List<UIVertex> verts = new List<UIVertex>();
         readonly List<int> indices = new List<int>();
-        public int currentVertCount { get { return verts.Count; } }
         public void Clear() { verts.Clear(); indices.Clear(); }
         public void AddUIVertexQuad(UIVertex[] quad)
         {
@@ -176,7 +173,6 @@ namespace UnityEngine.UI
         [SerializeField] bool m_Interactable = true;
         [SerializeField] Graphic m_TargetGraphic;
         public bool interactable { get { return m_Interactable; } set { m_Interactable = value; } }
-        public Graphic targetGraphic { get { return m_TargetGraphic; } set { m_TargetGraphic = value; } }
         public Image image { get { return m_TargetGraphic as Image; } set { m_TargetGraphic = value; } }
         protected override void Awake() { if (m_TargetGraphic == null) m_TargetGraphic = GetComponent<Graphic>(); }
 
@@ -273,7 +269,6 @@ namespace UnityEngine.UI
     {
         [Serializable] public class ScrollRectEvent : UnityEvent<Vector2> { }
         public RectTransform content;
-        public RectTransform viewport;
         public bool horizontal = true;
         public bool vertical = true;
         public ScrollRectEvent onValueChanged = new ScrollRectEvent();
@@ -302,7 +297,7 @@ namespace UnityEngine.UI
     }
     public class LayoutElement : UIBehaviour
     {
-        public float preferredWidth = -1, preferredHeight = -1;
+        public float preferredWidth = -1;
     }
     public class GraphicRaycaster : Behaviour { }
 }

@@ -7,11 +7,6 @@ namespace DalneLio.Px
     /// </summary>
     public enum QualityType
     {
-        White,
-        Green,
-        Blue,
-        Purple,
-        Orange,
     }
 
     public static partial class DataConvertUtility

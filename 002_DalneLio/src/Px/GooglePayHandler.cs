@@ -20,11 +20,6 @@ namespace DalneLio.Px
             return "GooglePay";
         }
 
-        public string GetPayTips()
-        {
-            return TxtConst.Instance.PayConnecting;
-        }
-
         public void Init()
         {
         }

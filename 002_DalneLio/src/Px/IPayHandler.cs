@@ -11,8 +11,6 @@ namespace DalneLio.Px
     {
         string GetPayName();
 
-        string GetPayTips();
-
         void Init();
 
         void PullPurchaseInfo(PayTemplate[] templates, UnityAction<List<PurchaseInfo>> callBack);

@@ -88,9 +88,7 @@ namespace Play
         [Command("send")]
         public static void Send(string[] args)
         {
-            var go = EngineHost.Find(args[0]);
-            if (go == null) throw new ArgumentException("no object " + args[0]);
-            go.SendMessage(args[1]);
+            EngineCommands.Target(args[0]).SendMessage(args[1]);
             Console.WriteLine("sent " + args[1] + " to " + args[0]);
         }
     }

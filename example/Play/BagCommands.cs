@@ -44,7 +44,7 @@ namespace Play
             var slider = go == null ? null : go.GetComponent<Slider>();
             if (slider == null) { Console.WriteLine("no slider " + args[0]); return; }
             slider.value = float.Parse(args[1], CultureInfo.InvariantCulture);
-            Console.WriteLine("slider " + args[0] + " at " + slider.value.ToString("0.##", CultureInfo.InvariantCulture));
+            Console.WriteLine("slider " + args[0] + " at " + EngineCommands.F(slider.value));
         }
     }
 }

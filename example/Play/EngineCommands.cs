@@ -16,7 +16,7 @@ namespace Play
     public static class EngineCommands
     {
         static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
-        static string F(float f) { return f.ToString("0.##", Inv); }
+        internal static string F(float f) { return f.ToString("0.##", Inv); }
         static string Clock() { return "frame " + EngineHost.Frame + ", time " + F(Time.time); }
 
         [Command("frames")]
@@ -74,7 +74,7 @@ namespace Play
             for (int i = 0; i + 5 < v.Count; i += 6) yield return v.Skip(i).Take(6).Min(p => p.position.x);
         }
 
-        static GameObject Target(string path)
+        internal static GameObject Target(string path)
         {
             var go = EngineHost.Find(path);
             if (go == null) throw new ArgumentException("no object " + path);

@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using DalneLio.Px;
 using UnityEngine;
 using Xunit;
@@ -10,15 +8,7 @@ namespace Px.Tests
     {
         public ArtTests() { EngineHost.Reset(); }
 
-        static string Play(params string[] lines)
-        {
-            var was = Console.Out;
-            var o = new StringWriter();
-            Console.SetOut(o);
-            try { foreach (var l in lines) global::Play.Program.Execute(l); }
-            finally { Console.SetOut(was); }
-            return o.ToString();
-        }
+        static string Play(params string[] lines) { return LoggedIn.Play(lines); }
 
         static StarcraftCombatReport Report { get { return EngineHost.Find("StarcraftCombatReport").GetComponent<StarcraftCombatReport>(); } }
 

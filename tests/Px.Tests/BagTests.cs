@@ -31,15 +31,7 @@ namespace Px.Tests
 
         static int Amount(JObject bag, string list, int id) { return bag[list].Where(e => (int)e["id"] == id).Sum(e => (int)e["count"]); }
 
-        static string Play(params string[] lines)
-        {
-            var was = Console.Out;
-            var o = new StringWriter();
-            Console.SetOut(o);
-            try { foreach (var l in lines) global::Play.Program.Execute(l); }
-            finally { Console.SetOut(was); }
-            return o.ToString();
-        }
+        static string Play(params string[] lines) { return LoggedIn.Play(lines); }
 
         static IdCountPair Pair(int id, int count) { return IdCountPair.CreateBuilder().SetId(id).SetCount(count).Build(); }
 

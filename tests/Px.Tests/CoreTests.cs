@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using DalneLio;
 using DalneLio.Px;
 using UnityEngine;
@@ -12,15 +11,7 @@ namespace Px.Tests
     {
         public CoreTests() { EngineHost.Reset(); }
 
-        static string Play(params string[] lines)
-        {
-            var was = Console.Out;
-            var o = new StringWriter();
-            Console.SetOut(o);
-            try { foreach (var l in lines) global::Play.Program.Execute(l); }
-            finally { Console.SetOut(was); }
-            return o.ToString();
-        }
+        static string Play(params string[] lines) { return LoggedIn.Play(lines); }
 
         [Fact]
         public void TextPrintsLocalizedStringsAndMarksIdsPastTheTable()

@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using System.Linq;
 using DalneLio;
 using UnityEngine;
@@ -12,15 +10,7 @@ namespace Px.Tests
     {
         public EngineTests() { EngineHost.Reset(); }
 
-        static string Play(params string[] lines)
-        {
-            var was = Console.Out;
-            var o = new StringWriter();
-            Console.SetOut(o);
-            try { foreach (var l in lines) global::Play.Program.Execute(l); }
-            finally { Console.SetOut(was); }
-            return o.ToString();
-        }
+        static string Play(params string[] lines) { return LoggedIn.Play(lines); }
 
         static int Count(string s, string part) { return s.Split(part).Length - 1; }
 

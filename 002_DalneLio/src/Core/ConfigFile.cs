@@ -44,7 +44,7 @@ namespace DalneLio.ConfigFileManager
         {
             if (type.IsEnum)
             {
-                return Enum.ToObject(type, value);
+                return value is string ? Enum.Parse(type, (string)value) : Enum.ToObject(type, value);
             }
             if (type.IsArray)
             {

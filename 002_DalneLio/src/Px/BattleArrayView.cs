@@ -94,11 +94,5 @@ namespace DalneLio.Px
                     TipsUtility.WarningTips(ri.Msg);
             });
         }
-
-        public void OnCloseButtonClick()
-        {
-            Singleton<SoundManager>.Instance.Play(SoundManager.SoundType.ButtonOut);
-            Singleton<GeneralView>.Instance.CloseCurrentNodeView();
-        }
     }
 }

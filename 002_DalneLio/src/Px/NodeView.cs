@@ -66,5 +66,12 @@ namespace DalneLio.Px
         public virtual void OnReconnected()
         {
         }
+
+        /// <summary>关闭按钮（预设里接好）：关闭最上层的界面</summary>
+        public virtual void OnCloseButtonClick()
+        {
+            Singleton<SoundManager>.Instance.Play(SoundManager.SoundType.ButtonOut);
+            Singleton<GeneralView>.Instance.CloseCurrentNodeView();
+        }
     }
 }

@@ -91,10 +91,9 @@ namespace DalneLio.Px
             _param.OnSelect.SafeInvoke(heroId);
         }
 
-        public void OnCloseButtonClick()
+        public override void OnCloseButtonClick()
         {
-            Singleton<SoundManager>.Instance.Play(SoundManager.SoundType.ButtonOut);
-            Singleton<GeneralView>.Instance.CloseCurrentNodeView();
+            base.OnCloseButtonClick();
             _param.OnSelect.SafeInvoke(-1);
         }
     }

@@ -37,11 +37,5 @@ namespace DalneLio.Px
             _titleText.text = _storeNames[(int)store];
             callback.SafeInvoke();
         }
-
-        public void OnCloseButtonClick()
-        {
-            Singleton<SoundManager>.Instance.Play(SoundManager.SoundType.ButtonOut);
-            Singleton<GeneralView>.Instance.CloseCurrentNodeView();
-        }
     }
 }

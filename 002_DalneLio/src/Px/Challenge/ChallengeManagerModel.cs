@@ -298,7 +298,7 @@ namespace DalneLio.Px
                     {
                         _floorTemplates.Add(new ChallengeFloorTemplate
                         {
-                            Type = (ChallengeFloorType)System.Enum.Parse(typeof(ChallengeFloorType), file.GetValue<string>(i, "type")),
+                            Type = file.GetValue<ChallengeFloorType>(i, "type"),
                             Enemy = file.GetValue<string>(i, "enemy"),
                         });
                     }

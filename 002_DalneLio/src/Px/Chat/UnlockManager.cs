@@ -30,8 +30,7 @@ namespace DalneLio.Px
                 ConfigFile configFile = new ConfigFile(SingletonBase<ConfigFileReader>.Instance.GetConfigFileText("unlock"));
                 for (int i = 0; i < configFile.GetRowCount(); i++)
                 {
-                    _unlockLevelDic.Add((NodeViewEnum)System.Enum.Parse(typeof(NodeViewEnum), configFile.GetValue<string>(i, JsonKeyNode)),
-                        configFile.GetValue<int>(i, JsonKeyLevel));
+                    _unlockLevelDic.Add(configFile.GetValue<NodeViewEnum>(i, JsonKeyNode), configFile.GetValue<int>(i, JsonKeyLevel));
                 }
             }
             int level;

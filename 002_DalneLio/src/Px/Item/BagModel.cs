@@ -146,7 +146,7 @@ namespace DalneLio.Px.Item
                     ItemTemplate t = new ItemTemplate
                     {
                         Id = file.GetValue<int>(i, "id"),
-                        Type = (ItemType)System.Enum.Parse(typeof(ItemType), file.GetValue<string>(i, "type")),
+                        Type = file.GetValue<ItemType>(i, "type"),
                         Name = file.GetValue<string>(i, "name"),
                         Quality = file.GetValue<int>(i, "quality"),
                         Info = file.GetValue<string>(i, "info"),

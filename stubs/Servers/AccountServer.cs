@@ -16,7 +16,7 @@ namespace Px.Servers
     /// </summary>
     public sealed class AccountServer : IDisposable
     {
-        readonly HttpListener listener = new HttpListener();
+        readonly HttpListener listener;
         readonly PlayerStore store;
         readonly Random random = new Random();
         public string AcceptedVersion;
@@ -27,29 +27,34 @@ namespace Px.Servers
             this.store = store;
             AcceptedVersion = acceptedVersion;
             RegistrationOpen = registrationOpen;
+            listener = Listen(port, Answer);
+        }
+
+        /// <summary>HTTP on 127.0.0.1:port; each request's path and posted form get the text that answer gives.</summary>
+        internal static HttpListener Listen(int port, Func<string, Dictionary<string, string>, string> answer)
+        {
+            var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
-        }
-
-        void Serve()
-        {
-            while (listener.IsListening)
+            new Thread(() =>
             {
-                HttpListenerContext context;
-                try { context = listener.GetContext(); }
-                catch (Exception) { return; }
-                string body;
-                using (var reader = new StreamReader(context.Request.InputStream)) body = reader.ReadToEnd();
-                string answer = Answer(context.Request.Url.AbsolutePath.Trim('/'), Form(body));
-                byte[] bytes = Encoding.UTF8.GetBytes(answer);
-                context.Response.ContentType = "text/plain; charset=utf-8";
-                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                context.Response.Close();
-            }
+                while (listener.IsListening)
+                {
+                    HttpListenerContext context;
+                    try { context = listener.GetContext(); }
+                    catch (Exception) { return; }
+                    string body;
+                    using (var reader = new StreamReader(context.Request.InputStream)) body = reader.ReadToEnd();
+                    byte[] bytes = Encoding.UTF8.GetBytes(answer(context.Request.Url.AbsolutePath.Trim('/'), Form(body)));
+                    context.Response.ContentType = "text/plain; charset=utf-8";
+                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    context.Response.Close();
+                }
+            }) { IsBackground = true }.Start();
+            return listener;
         }
 
-        internal static Dictionary<string, string> Form(string body)
+        static Dictionary<string, string> Form(string body)
         {
             var form = new Dictionary<string, string>();
             foreach (var pair in body.Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))

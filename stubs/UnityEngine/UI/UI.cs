@@ -36,7 +36,6 @@ namespace UnityEngine.UI
     public struct UIVertex
     {
         public Vector3 position;
-        public Color color;
     }
 
     public class VertexHelper
@@ -112,7 +111,7 @@ namespace UnityEngine.UI
         {
             return new[] { V(x0, y0), V(x0, y1), V(x1, y1), V(x1, y0) };
         }
-        UIVertex V(float x, float y) { return new UIVertex { position = new Vector3(x, y), color = m_Color }; }
+        UIVertex V(float x, float y) { return new UIVertex { position = new Vector3(x, y) }; }
     }
 
     public abstract class MaskableGraphic : Graphic { }

@@ -600,8 +600,8 @@ namespace DalneLio.Px
 			// Example: front 300, back 240, _hpMax 1000 gives (60/300)*1000*1.3 = 260, so maxValue
 			// is 1260.
 			_hpBarMaskDelta = (int)((_hpFrontTr.rect.width - _hpBgTr.rect.width) / (_hpFrontTr.rect.width) * _hpMax * 1.3f);
-			// Computed only once, on the first SetHpProgress call, because _hpInited is never
-			// reset; later changes to _hpMax do not resize the slider.
+			// Computed on the first SetHpProgress call after InitHerosUI resets _hpInited, so the
+			// slider is resized to each new team's _hpMax.
 			_hpSlider.maxValue = _hpMax + _hpBarMaskDelta;
 		}
 

@@ -366,9 +366,9 @@ namespace DalneLio.Px
                            scrollRect.content.localPosition += new Vector3(0, MovePos, 0);
                         }));
                         afterMoveHeroItemList.Clear();
-                        // Each side clears its own list when its last hero lands, so the side that
-                        // finishes second shows the title and enables closing. A side with no
-                        // heroes never adds to its list, so it does not hold this back. If both
+                        // The title shows and closing is enabled once each side's content holds
+                        // all of that side's hero items, so the side that finishes last does it.
+                        // A side with no heroes has nothing to wait for. If both
                         // sides have no heroes, the title never appears and the close button stays
                         // disabled.
                         if (LeftScrollRect.content.childCount == LeftHeroItemList.Count && RightScrollRect.content.childCount == RightHeroItemList.Count)

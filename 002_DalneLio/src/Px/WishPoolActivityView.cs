@@ -284,8 +284,8 @@ namespace DalneLio.Px {
         }
 
         /// <summary>
-        /// Runs on every Init. It adds listeners to _helpButton and _detailCloseButton, which
-        /// InitDisplay does not clear.
+        /// Runs on every Init. It removes its own listeners before adding them again, so they
+        /// do not stack on _helpButton, _buttonGet and _detailCloseButton.
         /// </summary>
         private void SetGetBtState() {
             _helpButton.onClick.RemoveListener(OnClickHelp);

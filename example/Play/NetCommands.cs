@@ -111,14 +111,15 @@ namespace Play
             Console.WriteLine(args[0] + " sign-in answers " + args[1]);
         }
 
-        /// <summary>push KIND ...: newday here; another area's KIND is its [Command("push KIND")] method, given the words after KIND.</summary>
+        /// <summary>push newday; another area's push KIND is its own [Command("push KIND")] method.</summary>
         [Command("push")]
         public static void Push(string[] args)
         {
-            var kinds = typeof(NetCommands).Assembly.GetTypes().SelectMany(t => t.GetMethods()).Select(m => new { m, c = m.GetCustomAttribute<CommandAttribute>() })
-                .Where(x => x.c != null && x.c.Word.StartsWith("push ")).ToDictionary(x => x.c.Word.Substring(5), x => x.m);
-            if (args.Length > 0 && kinds.TryGetValue(args[0], out var kind)) { kind.Invoke(null, new object[] { args.Skip(1).ToArray() }); return; }
-            if (args.Length == 0 || args[0] != "newday") { Console.WriteLine("push newday|" + string.Join("|", kinds.Keys)); return; }
+            if (args.Length == 0 || args[0] != "newday")
+            {
+                Console.WriteLine("push newday|" + string.Join("|", Program.commands.Keys.Where(k => k.StartsWith("push ")).Select(k => k.Substring(5))));
+                return;
+            }
             int sent = Servers.Logic.Push(Cmds.NEWDAY_NOTICE, NewDayNotice.Msg, NewDayNotice.DefaultInstance);
             RunUntil(() => !NetManager.GetInstance().State.IsConnected);
             Console.WriteLine("pushed newday to " + sent + "; connected: " + NetManager.GetInstance().State.IsConnected);

@@ -1,5 +1,5 @@
 // The start: does Unity's part (the host's part) and no more. See README.md.
-// Reads commands from standard input, one a line; the first word picks a [Command("word")] method.
+// Reads commands from standard input, one a line; the first word (or two) picks a [Command("word")] method.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -18,7 +18,8 @@ namespace Play
 
     public static class Program
     {
-        static Dictionary<string, MethodInfo> commands;
+        /// <summary>Each [Command] method by its word(s).</summary>
+        internal static Dictionary<string, MethodInfo> commands;
 
         public static int Main(string[] args)
         {
@@ -41,8 +42,10 @@ namespace Play
                     .ToDictionary(m => m.GetCustomAttribute<CommandAttribute>().Word);
             var layout = Path.Combine(AppContext.BaseDirectory, "Layout");
             if (!EngineHost.ResourceRoots.Contains(layout)) EngineHost.ResourceRoots.Add(layout);
-            if (!commands.TryGetValue(words[0], out var cmd)) { Console.WriteLine("unknown command: " + words[0]); return; }
-            try { cmd.Invoke(null, new object[] { words.Skip(1).ToArray() }); }
+            // a two-word command ("push charge") before its first word
+            int used = words.Length > 1 && commands.ContainsKey(words[0] + " " + words[1]) ? 2 : 1;
+            if (!commands.TryGetValue(string.Join(" ", words.Take(used)), out var cmd)) { Console.WriteLine("unknown command: " + words[0]); return; }
+            try { cmd.Invoke(null, new object[] { words.Skip(used).ToArray() }); }
             catch (TargetInvocationException e) { Console.WriteLine("error: " + e.InnerException.Message); }
         }
 

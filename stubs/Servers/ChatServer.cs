@@ -54,7 +54,6 @@ namespace Px.Servers
                 int roleId;
                 if (!Store.ChatTokens.TryGetValue(req.Token, out roleId)) return Error(request.Cmd, ErrBadToken);
                 s.Player = Store.Find(roleId);
-                s.RoleId = roleId;
                 var res = TKLoginRes.CreateBuilder().SetIsBlackList(Blacklisted(s));
                 if ((string)s.Player["platform"] == "facebook") res.SetFacebookid((string)s.Player["account"]);
                 return Reply(request.Cmd, TKLoginRes.Msg, res.Build());
@@ -70,7 +69,7 @@ namespace Px.Servers
             var send = request.GetExtension(TKMsgSendReq.Msg);
             ChatSession[] targets = Targets(s, send.Channel);
             if (Blacklisted(s) || targets == null) return Error(request.Cmd, ErrRefused);
-            var role = TKRole.CreateBuilder().SetRoleId(s.RoleId).SetEncRoleId(send.EncRoleId).SetPortrait(send.Portrait)
+            var role = TKRole.CreateBuilder().SetRoleId((int)s.Player["roleId"]).SetEncRoleId(send.EncRoleId).SetPortrait(send.Portrait)
                 .SetVip(send.Vip).SetName((string)s.Player["role"]["name"]).Build();
             var push = TKMsgPush.CreateBuilder().SetTs(Now());
             if (send.HasKey)

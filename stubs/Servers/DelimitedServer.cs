@@ -79,7 +79,6 @@ namespace Px.Servers
         readonly TcpClient client;
         public readonly NetworkStream Stream;
         public JObject Player;
-        public int RoleId;
 
         protected ServerSession(TcpClient client) { this.client = client; Stream = client.GetStream(); }
 

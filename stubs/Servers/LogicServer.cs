@@ -100,7 +100,6 @@ namespace Px.Servers
             int roleId = Store.RoleOfToken(req.Token);
             if (roleId == 0) return Error(request.Cmd, ErrBadToken, "token invalid");
             s.Player = Store.Find(roleId);
-            s.RoleId = roleId;
             var res = LoginRes.CreateBuilder().SetToken(Store.IssueChatToken(roleId)).SetRoleId((roleId ^ 0x5A5A5A5A).ToString("x8"))
                 .SetBestLevel(Store.Players.Max(p => (int)p["role"]["level"])).SetRole(BuildRole(s.Player));
             return Reply(request.Cmd, LoginRes.Msg, res.Build());

@@ -22,7 +22,6 @@ namespace Px.Servers
             foreach (var p in json.Properties())
             {
                 string name = char.ToUpperInvariant(p.Name[0]) + p.Name.Substring(1);
-                if (name.EndsWith("List") && p.Value is JArray) name = name.Substring(0, name.Length - 4);
                 bool repeated = p.Value is JArray;
                 MethodInfo set = bt.GetMethods().FirstOrDefault(m => m.Name == (repeated ? "Add" : "Set") + name
                     && m.GetParameters().Length == 1 && Plain(m.GetParameters()[0].ParameterType));

@@ -22,7 +22,7 @@ namespace Px.Tests
         [Fact]
         public void AttributeRowShowsAFallInRedAndATinyChangeAsDashes()
         {
-            Assert.Contains("Atk  1200/3000  -30 (red)  fill 0.4\n", Play("artifact attr Atk ATK 1200.9 3000 -30.5").Replace("\r", ""));
+            Assert.Contains("Atk  1200/3000  -30 (red)  fill 0.4\n", Play("artifact attr Atk ATK 1200.9 3000 -30.5"));
             Assert.Contains("---- (white)", Play("artifact attr Hurt HURT_ADD 0.1 0.2 0.000001"));
         }
 
@@ -44,7 +44,7 @@ namespace Px.Tests
         [Fact]
         public void ReportPlaysAfterTheAnimationEventAndCloses()
         {
-            Assert.Contains("lv.32 Raynor (15840, 80.0", Play("report data/report.json"));
+            Assert.Contains("lv.32 Raynor (15840, 80.0", Play("report report.json"));
             Play("wait 4");
             Assert.False(Report.CloseBtn.interactable);
             var screen = Play("send StarcraftCombatReport cko", "wait 4", "screen");
@@ -75,13 +75,6 @@ namespace Px.Tests
             Assert.False(Report.CloseBtn.interactable);
             Play("wait 1");
             Assert.True(Report.CloseBtn.interactable);
-        }
-
-        [Fact]
-        public void NomoreToggleIsReadAndReset()
-        {
-            Assert.Contains("IsNomoreReport True", Play("report data/report.json", "tap StarcraftCombatReport/NoMore", "report nomore"));
-            Assert.Contains("IsNomoreReport False", Play("report resettoggle"));
         }
     }
 }

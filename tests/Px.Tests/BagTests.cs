@@ -24,7 +24,7 @@ namespace Px.Tests
         JObject StartServers()
         {
             DalneLio.Px.Net.NetService.GetInstance().Disconnect();
-            servers = new GameServers(Path.Combine(AppContext.BaseDirectory, "Resources", "ServerSettings.json"), Path.Combine(AppContext.BaseDirectory, "player.json"), true);
+            servers = LoggedIn.NewServers();
             global::Play.NetCommands.Servers = servers;
             return (JObject)servers.Store.Find(1001)["role"]["bag"];
         }
@@ -87,11 +87,11 @@ namespace Px.Tests
             Assert.Contains("Max  Text \"Can open 2 of 3\"", dialog);
             var reward = Play("tap " + Dialog + "UseButton", "sync", "screen");
             Assert.Contains("Title  Text \"Rewards\"", reward);
-            Assert.Contains("Name  Text \"Nova Shard\"\n      Amount  Text \"4\"", reward.Replace("\r", ""));
+            Assert.Contains("Name  Text \"Nova Shard\"\n      Amount  Text \"4\"", reward);
             var after = Play("tap RewardWindow(Clone)/CloseButton", "frames 1", "screen");
             Assert.DoesNotContain("RewardWindow(Clone)  {", after);
             Assert.DoesNotContain("BagRandomChessItemUseDialog(Clone)  {", after);
-            Assert.Contains("Name  Text \"Tech Chest\"\n              Amount  Text \"1\"", after.Replace("\r", ""));
+            Assert.Contains("Name  Text \"Tech Chest\"\n              Amount  Text \"1\"", after);
             Assert.Equal(1, Amount(bag, "items", 3002));
             Assert.Equal(16, Amount(bag, "shards", 2001));
         }

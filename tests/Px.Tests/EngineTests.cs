@@ -57,7 +57,7 @@ namespace Px.Tests
         public void PoolPreloadsSpawnsAndDespawns()
         {
             var init = Play("pool init General");
-            Assert.Contains("progress 1\n", init.Replace("\r", ""));
+            Assert.Contains("progress 1\n", init);
             Assert.Contains("pool General: 27 prefabs, 0 spawned, 27 despawned", init);
             Assert.Contains("spawned BagRoot001 under General", Play("pool spawn BagRoot"));
             var despawn = Play("pool despawn BagRoot");

@@ -24,12 +24,17 @@ namespace Px.Tests
             {
                 if (servers == null)
                 {
-                    servers = new GameServers(Path.Combine(AppContext.BaseDirectory, "Resources", "ServerSettings.json"),
-                        Path.Combine(AppContext.BaseDirectory, "player.json"), true);
+                    servers = NewServers();
                     AppDomain.CurrentDomain.ProcessExit += (s, e) => servers.Dispose();
                 }
                 return servers;
             }
+        }
+
+        /// <summary>Servers of their own on free ports, with Play's sample player.json.</summary>
+        public static GameServers NewServers()
+        {
+            return new GameServers(Path.Combine(AppContext.BaseDirectory, "Resources", "ServerSettings.json"), Path.Combine(AppContext.BaseDirectory, "player.json"), true);
         }
 
         /// <summary>A fresh engine joined to the servers, not logged in.</summary>
@@ -53,7 +58,7 @@ namespace Px.Tests
             Console.SetOut(o);
             try { foreach (var l in lines) global::Play.Program.Execute(l); }
             finally { Console.SetOut(was); }
-            return o.ToString();
+            return o.ToString().Replace("\r", "");
         }
     }
 

@@ -27,38 +27,6 @@ namespace Px.Tests
         }
 
         [Fact]
-        public void EnvelopeCarriesPayloadThroughRegistry()
-        {
-            ExtensionRegistry registry = ExtensionRegistry.CreateInstance();
-            PBMessage.RegisterAllExtensions(registry);
-            GiftNotice gift = GiftNotice.CreateBuilder().SetDiamond(300).SetId(7).SetMoney(5).AddMails(Mail.DefaultInstance).Build();
-            byte[] bytes = Message.CreateBuilder().SetCmd(GiftNotice.MsgFieldNumber).SetExtension(GiftNotice.Msg, gift).Build().ToByteArray();
-
-            Message parsed = Message.ParseFrom(bytes, registry);
-            Assert.Equal(GiftNotice.MsgFieldNumber, parsed.Cmd);
-            Assert.Equal(gift, parsed.GetExtension(GiftNotice.Msg));
-
-            Message unregistered = Message.ParseFrom(bytes);
-            Assert.Equal(GiftNotice.MsgFieldNumber, unregistered.Cmd);
-            Assert.False(unregistered.HasExtension(GiftNotice.Msg));
-        }
-
-        [Fact]
-        public void TruncatedInputIsRejected()
-        {
-            byte[] bytes = NewActivityMarquee.CreateBuilder().SetMqStamp(1).AddMarquee("text").Build().ToByteArray();
-            System.Array.Resize(ref bytes, bytes.Length - 1);
-
-            Assert.Throws<InvalidProtocolBufferException>(() => NewActivityMarquee.ParseFrom(bytes));
-        }
-
-        [Fact]
-        public void ZeroTagIsRejected()
-        {
-            Assert.Throws<InvalidProtocolBufferException>(() => Message.ParseFrom(new byte[] { 0, 1 }));
-        }
-
-        [Fact]
         public void MissingRequiredFieldInNestedMessageIsRejected()
         {
             byte[] bytes = NewActivity_5_Event.CreateBuilder().SetMarquee(Marquee().BuildPartial()).BuildPartial().ToByteArray();

@@ -32,7 +32,7 @@ namespace Px.Tests
             Assert.Contains("Picture  Image wishpool_1", o);
             Assert.Contains("Time  Text \"Event time: 12-01 00:00 - 12-31 23:59\"", o);
             Assert.Contains("Text \"Ruby\"", o.Substring(o.IndexOf("Pool"), o.IndexOf("Slots") - o.IndexOf("Pool")));
-            Assert.Contains("Cross  Image wish_cross\n          Describe  Text \"<color=red>Expired</color>\"", o.Replace("\r", ""));
+            Assert.Contains("Cross  Image wish_cross\n          Describe  Text \"<color=red>Expired</color>\"", o);
             Assert.Contains("It is not time to make a wish yet.", LoggedIn.Play("tap " + View + "Slots/Slot1", "screen"));
             Assert.Contains("Amount  Text \"Get 1~3\"", LoggedIn.Play("tap " + View + "Slots/Slot0", "screen"));
             var set = LoggedIn.Play("tap " + View + "DetailPanel/List/Content/ActivityWishPoolItem/SelectButton", "sync", "screen");
@@ -55,7 +55,7 @@ namespace Px.Tests
             Assert.DoesNotContain("GetButton  Image", o);
             int alloy = SingletonBase<BagModel>.Instance.GetItem(1003, ItemType.Material).Amount;
             Assert.InRange(alloy, 1, 2);
-            Assert.Contains("Name  Text \"Titan Alloy\"\n      Amount  Text \"" + alloy + "\"", o.Replace("\r", ""));
+            Assert.Contains("Name  Text \"Titan Alloy\"\n      Amount  Text \"" + alloy + "\"", o);
             Assert.InRange(SingletonBase<BagModel>.Instance.GetItem(3003, ItemType.Misc).Amount, 2, 4);
             Assert.True((bool)player["wishPools"]["2"]["gotten"]);
         }

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net.Sockets;
 using System.Threading;
+using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.Events;
 
@@ -51,23 +52,15 @@ namespace DalneLio.Px.Net
         {
             Disconnect();
             TcpClient client = new TcpClient();
-            Exception error = null;
-            bool done = false;
-            client.BeginConnect(ip, port, ar =>
-            {
-                try { client.EndConnect(ar); }
-                catch (Exception e) { error = e; }
-                done = true;
-            }, null);
-            CoroutineUtil.StartMonoCoroutine(WaitConnect(client, () => done, () => error, callBack));
+            CoroutineUtil.StartMonoCoroutine(WaitConnect(client, client.ConnectAsync(ip, port), callBack));
         }
 
-        private IEnumerator WaitConnect(TcpClient client, Func<bool> done, Func<Exception> error, UnityAction<bool> callBack)
+        private IEnumerator WaitConnect(TcpClient client, Task connecting, UnityAction<bool> callBack)
         {
-            while (!done()) yield return null;
-            if (error() != null)
+            while (!connecting.IsCompleted) yield return null;
+            if (connecting.IsFaulted)
             {
-                Debug.LogError(_connectError + error().Message);
+                Debug.LogError(_connectError + connecting.Exception.GetBaseException().Message);
                 client.Close();
                 callBack.SafeInvoke(false);
                 yield break;

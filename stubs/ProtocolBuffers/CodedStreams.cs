@@ -101,26 +101,17 @@ namespace Google.ProtocolBuffers
             list.Add((T) builder.WeakBuildPartial());
         }
 
-        public void ReadInt32Array(uint fieldTag, string fieldName, ICollection<int> list) { ReadArray(fieldTag, list, s => s.input.ReadInt32()); }
-        public void ReadInt64Array(uint fieldTag, string fieldName, ICollection<long> list) { ReadArray(fieldTag, list, s => s.input.ReadInt64()); }
-        public void ReadDoubleArray(uint fieldTag, string fieldName, ICollection<double> list) { ReadArray(fieldTag, list, s => s.input.ReadDouble()); }
-        public void ReadStringArray(uint fieldTag, string fieldName, ICollection<string> list) { ReadArray(fieldTag, list, s => s.input.ReadString()); }
+        public void ReadInt32Array(uint fieldTag, string fieldName, ICollection<int> list) { ReadArray(list, Proto.FieldCodec.ForInt32(fieldTag)); }
+        public void ReadInt64Array(uint fieldTag, string fieldName, ICollection<long> list) { ReadArray(list, Proto.FieldCodec.ForInt64(fieldTag)); }
+        public void ReadDoubleArray(uint fieldTag, string fieldName, ICollection<double> list) { ReadArray(list, Proto.FieldCodec.ForDouble(fieldTag)); }
+        public void ReadStringArray(uint fieldTag, string fieldName, ICollection<string> list) { ReadArray(list, Proto.FieldCodec.ForString(fieldTag)); }
 
-        /// <summary>One element, or all elements of a packed run when the tag is length-delimited (strings are never packed).</summary>
-        private void ReadArray<T>(uint fieldTag, ICollection<T> list, Func<CodedInputStream, T> read)
+        /// <summary>The elements of the field just tagged, packed or not, read by Google.Protobuf's repeated field.</summary>
+        private void ReadArray<T>(ICollection<T> list, Proto.FieldCodec<T> codec)
         {
-            if (WireFormat.GetTagWireType(fieldTag) == WireFormat.WireTypeLengthDelimited && typeof(T) != typeof(string))
-            {
-                CodedInputStream packed = Sub();
-                while (!packed.input.IsAtEnd)
-                {
-                    list.Add(Read(() => read(packed)));
-                }
-            }
-            else
-            {
-                list.Add(Read(() => read(this)));
-            }
+            var elements = new Proto.Collections.RepeatedField<T>();
+            Read(() => { elements.AddEntriesFrom(input, codec); return 0; });
+            foreach (T element in elements) list.Add(element);
         }
 
         public bool SkipField()

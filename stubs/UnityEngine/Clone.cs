@@ -15,21 +15,13 @@ namespace UnityEngine
 
         internal static Object Of(Object original, Transform parent)
         {
-            if (original is GameObject g) return Tree(g, parent, true);
             if (original is Component c)
             {
                 var root = Tree(c.gameObject, parent, true);
-                return root.transform.Tree().SelectMany(t => t.go.components).First(x => x.GetType() == c.GetType() &&
-                    Path(x.transform, root.transform) == Path(c.transform, c.gameObject.transform) &&
-                    x.gameObject.components.IndexOf(x) == c.gameObject.components.IndexOf(c));
+                return root.components[c.gameObject.components.IndexOf(c)];
             }
-            var o = (Object)Activator.CreateInstance(original.GetType(), true);
-            CopyFields(original, o, new Dictionary<Object, Object>(), 0);
-            o.name = original.name + "(Clone)";
-            return o;
+            return Tree((GameObject)original, parent, true);
         }
-
-        static string Path(Transform t, Transform root) { return t == root ? "" : Path(t.parentT, root) + "/" + t.go.name; }
 
         internal static GameObject Tree(GameObject src, Transform parent, bool live)
         {

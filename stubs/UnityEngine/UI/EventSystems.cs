@@ -16,36 +16,20 @@ namespace UnityEngine.EventSystems
         public virtual bool IsActive() { return isActiveAndEnabled; }
     }
 
-    public class EventSystem : UIBehaviour
-    {
-        public static EventSystem current { get; set; }
-    }
-
-    public class BaseEventData
-    {
-        public BaseEventData(EventSystem eventSystem) { }
-    }
-
-    public class PointerEventData : BaseEventData
+    public class PointerEventData
     {
         public enum InputButton { Left }
-        public PointerEventData(EventSystem eventSystem) : base(eventSystem) { }
         public InputButton button { get; set; }
-        public Vector2 position { get; set; }
         public Vector2 delta { get; set; }
-        public GameObject pointerPress { get; set; }
-        public GameObject pointerDrag { get; set; }
     }
 
     public interface IEventSystemHandler { }
-    public interface IPointerEnterHandler : IEventSystemHandler { void OnPointerEnter(PointerEventData eventData); }
     public interface IPointerExitHandler : IEventSystemHandler { void OnPointerExit(PointerEventData eventData); }
     public interface IPointerDownHandler : IEventSystemHandler { void OnPointerDown(PointerEventData eventData); }
     public interface IPointerUpHandler : IEventSystemHandler { void OnPointerUp(PointerEventData eventData); }
     public interface IPointerClickHandler : IEventSystemHandler { void OnPointerClick(PointerEventData eventData); }
     public interface IBeginDragHandler : IEventSystemHandler { void OnBeginDrag(PointerEventData eventData); }
     public interface IDragHandler : IEventSystemHandler { void OnDrag(PointerEventData eventData); }
-    public interface IEndDragHandler : IEventSystemHandler { void OnEndDrag(PointerEventData eventData); }
 
     // The input module's part: which objects get which pointer events.
     internal static class Pointer
@@ -68,32 +52,29 @@ namespace UnityEngine.EventSystems
 
         internal static void Press(GameObject go, float holdSeconds)
         {
-            var e = new PointerEventData(EventSystem.current);
-            Execute<IPointerEnterHandler>(HandlerOf<IPointerEnterHandler>(go), h => h.OnPointerEnter(e));
-            e.pointerPress = HandlerOf<IPointerDownHandler>(go) ?? HandlerOf<IPointerClickHandler>(go);
+            var e = new PointerEventData();
+            var press = HandlerOf<IPointerDownHandler>(go) ?? HandlerOf<IPointerClickHandler>(go);
             Execute<IPointerDownHandler>(HandlerOf<IPointerDownHandler>(go), h => h.OnPointerDown(e));
             if (holdSeconds > 0) EngineHost.Wait(holdSeconds);
-            Execute<IPointerUpHandler>(e.pointerPress, h => h.OnPointerUp(e));
-            if (HandlerOf<IPointerClickHandler>(go) == e.pointerPress) Execute<IPointerClickHandler>(e.pointerPress, h => h.OnPointerClick(e));
+            Execute<IPointerUpHandler>(press, h => h.OnPointerUp(e));
+            if (HandlerOf<IPointerClickHandler>(go) == press) Execute<IPointerClickHandler>(press, h => h.OnPointerClick(e));
             Execute<IPointerExitHandler>(HandlerOf<IPointerExitHandler>(go), h => h.OnPointerExit(e));
         }
 
         internal static void Drag(GameObject go, Vector2 delta, int frames)
         {
-            var e = new PointerEventData(EventSystem.current);
-            e.pointerPress = HandlerOf<IPointerDownHandler>(go);
-            Execute<IPointerDownHandler>(e.pointerPress, h => h.OnPointerDown(e));
-            e.pointerDrag = HandlerOf<IDragHandler>(go) ?? HandlerOf<IBeginDragHandler>(go);
-            Execute<IBeginDragHandler>(e.pointerDrag, h => h.OnBeginDrag(e));
+            var e = new PointerEventData();
+            var press = HandlerOf<IPointerDownHandler>(go);
+            Execute<IPointerDownHandler>(press, h => h.OnPointerDown(e));
+            var drag = HandlerOf<IDragHandler>(go) ?? HandlerOf<IBeginDragHandler>(go);
+            Execute<IBeginDragHandler>(drag, h => h.OnBeginDrag(e));
             for (int i = 0; i < frames; i++)
             {
                 e.delta = delta / frames;
-                e.position += e.delta;
-                Execute<IDragHandler>(e.pointerDrag, h => h.OnDrag(e));
+                Execute<IDragHandler>(drag, h => h.OnDrag(e));
                 EngineHost.RunFrames(1);
             }
-            Execute<IEndDragHandler>(e.pointerDrag, h => h.OnEndDrag(e));
-            Execute<IPointerUpHandler>(e.pointerPress, h => h.OnPointerUp(e));
+            Execute<IPointerUpHandler>(press, h => h.OnPointerUp(e));
         }
     }
 }

@@ -81,7 +81,7 @@ namespace PathologicalGames
             pp.spawned.Add(inst);
             inst.SetParent(transform, false);
             inst.gameObject.SetActive(true);
-            inst.gameObject.BroadcastMessage("OnSpawned", this, SendMessageOptions.DontRequireReceiver);
+            inst.gameObject.BroadcastMessage("OnSpawned", this);
             return inst;
         }
 
@@ -92,7 +92,7 @@ namespace PathologicalGames
             if (pp == null) { Debug.LogError("SpawnPool " + poolName + ": " + instance.name + " wasn't spawned from this pool"); return; }
             pp.spawned.Remove(instance);
             pp.despawned.Add(instance);
-            instance.gameObject.BroadcastMessage("OnDespawned", this, SendMessageOptions.DontRequireReceiver);
+            instance.gameObject.BroadcastMessage("OnDespawned", this);
             instance.SetParent(parent, false);
             instance.gameObject.SetActive(false);
             if (pp.cullDespawned && !pp.culling && pp.despawned.Count > pp.cullAbove) StartCoroutine(Cull(pp));

@@ -12,13 +12,7 @@ namespace UnityEngine
         internal bool asset;
         [SerializeField] bool m_IsActive = true;
 
-        public GameObject() : this("New Game Object") { }
-        public GameObject(string name) : this(name, new Type[0]) { }
-        public GameObject(string name, params Type[] components) : this(name, false)
-        {
-            EngineHost.AddRoot(this);
-            foreach (var t in components) AddComponent(t);
-        }
+        public GameObject(string name) : this(name, false) { EngineHost.AddRoot(this); }
         internal GameObject(string name, bool asset)
         {
             this.name = name;
@@ -70,12 +64,10 @@ namespace UnityEngine
         public T GetComponent<T>() { foreach (var c in components) if (c is T t) return t; return default(T); }
         public Component GetComponent(Type type) { return components.FirstOrDefault(type.IsInstanceOfType); }
         public T[] GetComponents<T>() { return components.OfType<T>().ToArray(); }
-        public T GetComponentInChildren<T>() { return GetComponentInChildren<T>(false); }
-        public T GetComponentInChildren<T>(bool includeInactive) { return GetComponentsInChildren<T>(includeInactive).FirstOrDefault(); }
-        public T[] GetComponentsInChildren<T>() { return GetComponentsInChildren<T>(false); }
-        public T[] GetComponentsInChildren<T>(bool includeInactive)
+        public T GetComponentInChildren<T>() { return GetComponentsInChildren<T>().FirstOrDefault(); }
+        public T[] GetComponentsInChildren<T>()
         {
-            return transform.Tree().Where(t => includeInactive || t.go.activeInHierarchy).SelectMany(t => t.go.components.OfType<T>()).ToArray();
+            return transform.Tree().Where(t => t.go.activeInHierarchy).SelectMany(t => t.go.components.OfType<T>()).ToArray();
         }
         public T GetComponentInParent<T>()
         {
@@ -84,32 +76,22 @@ namespace UnityEngine
             return default(T);
         }
 
-        public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void SendMessage(string methodName, object value) { SendMessage(methodName, value, SendMessageOptions.RequireReceiver); }
-        public void SendMessage(string methodName, object value, SendMessageOptions options)
+        public void SendMessage(string methodName) { SendMessage(methodName, null); }
+        public void SendMessage(string methodName, object value)
         {
             if (!activeInHierarchy) return;
             bool got = false;
             foreach (var c in components.OfType<MonoBehaviour>().ToArray()) got |= EngineHost.Send(c, methodName, value);
-            if (!got && options == SendMessageOptions.RequireReceiver) Debug.LogError("SendMessage " + methodName + " has no receiver!");
+            if (!got) Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
-        public void BroadcastMessage(string methodName, object value, SendMessageOptions options)
+        public void BroadcastMessage(string methodName, object value)
         {
-            bool got = false;
             foreach (var t in transform.Tree().Where(t => t.go.activeInHierarchy).ToArray())
-                foreach (var c in t.go.components.OfType<MonoBehaviour>().ToArray()) got |= EngineHost.Send(c, methodName, value);
-            if (!got && options == SendMessageOptions.RequireReceiver) Debug.LogError("BroadcastMessage " + methodName + " has no receiver!");
+                foreach (var c in t.go.components.OfType<MonoBehaviour>().ToArray()) EngineHost.Send(c, methodName, value);
         }
 
         public static GameObject Find(string name)
         {
-            if (name.Contains("/"))
-            {
-                var parts = name.TrimStart('/').Split(new[] { '/' }, 2);
-                var root = EngineHost.Roots.FirstOrDefault(g => g.name == parts[0] && g.activeInHierarchy);
-                var t = root == null ? null : parts.Length == 1 ? root.transform : root.transform.Find(parts[1]);
-                return t != null && t.go.activeInHierarchy ? t.go : null;
-            }
             return EngineHost.AllObjects().FirstOrDefault(g => g.name == name && g.activeInHierarchy);
         }
 

@@ -37,8 +37,7 @@ namespace UnityEngine
 
         public static Object FindObjectOfType(Type type)
         {
-            return EngineHost.AllObjects().SelectMany(g => g.components).FirstOrDefault(c => type.IsInstanceOfType(c) && c.gameObject.activeInHierarchy)
-                ?? (Object)(type.IsAssignableFrom(typeof(GameObject)) ? EngineHost.AllObjects().FirstOrDefault(g => g.activeInHierarchy) : null);
+            return EngineHost.AllObjects().SelectMany(g => g.components).FirstOrDefault(c => type.IsInstanceOfType(c) && c.gameObject.activeInHierarchy);
         }
     }
 
@@ -66,8 +65,6 @@ namespace UnityEngine
             if (go != null) go.components.Remove(this);
         }
     }
-
-    public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
 
     public class Behaviour : Component
     {

@@ -71,12 +71,10 @@ namespace PathologicalGames
 
         public Transform Spawn(Transform prefab)
         {
-            var pp = prefabPools.FirstOrDefault(p => p.prefab == prefab);
-            if (pp == null) { pp = new PrefabPool(prefab) { preloadAmount = 0 }; CreatePrefabPool(pp); }
+            var pp = prefabPools.First(p => p.prefab == prefab);
             pp.despawned.RemoveAll(t => t == null);
             Transform inst;
             if (pp.despawned.Count > 0) { inst = pp.despawned[0]; pp.despawned.RemoveAt(0); }
-            else if (pp.limitInstances && pp.totalCount >= pp.limitAmount) return null;
             else inst = New(pp);
             pp.spawned.Add(inst);
             inst.SetParent(transform, false);
@@ -87,7 +85,6 @@ namespace PathologicalGames
 
         public void Despawn(Transform instance, float seconds, Transform parent)
         {
-            if (seconds > 0) { StartCoroutine(DespawnLater(instance, seconds, parent)); return; }
             var pp = prefabPools.FirstOrDefault(p => p.spawned.Contains(instance));
             if (pp == null) { Debug.LogError("SpawnPool " + poolName + ": " + instance.name + " wasn't spawned from this pool"); return; }
             pp.spawned.Remove(instance);
@@ -96,12 +93,6 @@ namespace PathologicalGames
             instance.SetParent(parent, false);
             instance.gameObject.SetActive(false);
             if (pp.cullDespawned && !pp.culling && pp.despawned.Count > pp.cullAbove) StartCoroutine(Cull(pp));
-        }
-
-        IEnumerator DespawnLater(Transform instance, float seconds, Transform parent)
-        {
-            yield return new WaitForSeconds(seconds);
-            Despawn(instance, 0, parent);
         }
 
         IEnumerator Cull(PrefabPool pp)

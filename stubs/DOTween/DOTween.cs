@@ -50,7 +50,6 @@ namespace DG.Tweening
         public void Kill(bool complete = false)
         {
             if (killed) return;
-            if (complete) { Apply(1f); onComplete?.Invoke(); }
             killed = true;
         }
         public bool IsActive() { return !killed; }

@@ -12,7 +12,7 @@ namespace JsonFx.Json
         {
             JToken token = JToken.Parse(value);
             System.Type type = typeof(T);
-            if (type == typeof(object) || type == typeof(Dictionary<string, object>) || type == typeof(object[]))
+            if (type == typeof(Dictionary<string, object>))
             {
                 return (T)ToPlain(token);
             }

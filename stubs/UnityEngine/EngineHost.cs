@@ -24,12 +24,11 @@ namespace UnityEngine
     public static class EngineHost
     {
         /// <summary>Seconds per frame of the stand-in's clock.</summary>
-        public static float FrameTime = 1f / 30f;
+        const float FrameTime = 1f / 30f;
         /// <summary>Folders that Resources.Load reads, in order; Reset puts the game's Resources first.</summary>
         public static readonly List<string> ResourceRoots = new List<string>();
         /// <summary>The folder behind Application.persistentDataPath.</summary>
         public static string DataPath;
-        public static string DeviceId = "px-stand-in-device";
         /// <summary>Every Debug.Log line since Reset ("Error: ..." for errors); also written to LogWriter if set.</summary>
         public static readonly List<string> Logs = new List<string>();
         public static TextWriter LogWriter;
@@ -54,7 +53,7 @@ namespace UnityEngine
         /// <summary>Starts afresh, as a new run of the player: quits the last run (OnApplicationQuit, Application.quitting) and empties the scene.</summary>
         public static void Reset()
         {
-            Application.QuitNow();
+            Application.Quit();
             foreach (var g in Roots.ToArray()) g.DestroyNow();
             Roots.Clear(); coroutines.Clear(); destroys.Clear();
             Resetting?.Invoke();
@@ -167,7 +166,7 @@ namespace UnityEngine
                 foreach (var c in go.components.ToArray())
                 {
                     if (c is Behaviour b && b.enabled && b.awoken) Send(b, "OnDisable");
-                    if (c is MonoBehaviour mb) StopCoroutines(mb, null);
+                    if (c is MonoBehaviour mb) StopCoroutines(mb);
                 }
             });
         }
@@ -187,7 +186,7 @@ namespace UnityEngine
                 foreach (var c in t.go.components.ToArray())
                 {
                     if (c.awoken && !g.IsAsset) Send(c, "OnDestroy");
-                    if (c is MonoBehaviour mb) StopCoroutines(mb, null);
+                    if (c is MonoBehaviour mb) StopCoroutines(mb);
                     c.destroyed = true;
                 }
                 t.go.destroyed = true;
@@ -200,7 +199,7 @@ namespace UnityEngine
         {
             if (c is Behaviour b && b.isActiveAndEnabled && b.awoken) Send(b, "OnDisable");
             if (c.awoken) Send(c, "OnDestroy");
-            if (c is MonoBehaviour mb) StopCoroutines(mb, null);
+            if (c is MonoBehaviour mb) StopCoroutines(mb);
         }
 
         internal static void ScheduleDestroy(Object o, double at)
@@ -218,9 +217,9 @@ namespace UnityEngine
             return co;
         }
 
-        internal static void StopCoroutines(MonoBehaviour owner, IEnumerator routine)
+        internal static void StopCoroutines(MonoBehaviour owner)
         {
-            foreach (var co in coroutines) if (co.owner == (object)owner && (routine == null || co.routine == routine)) co.done = true;
+            foreach (var co in coroutines) if (co.owner == (object)owner) co.done = true;
         }
 
         static void Advance(Coroutine co)

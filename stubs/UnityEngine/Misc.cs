@@ -29,10 +29,6 @@ namespace UnityEngine
         public static event Action quitting;
         public static void Quit()
         {
-            QuitNow();
-        }
-        internal static void QuitNow()
-        {
             if (EngineHost.quit) return;
             EngineHost.quit = true;
             foreach (var c in EngineHost.AllObjects().SelectMany(g => g.components).OfType<MonoBehaviour>().ToArray()) EngineHost.Send(c, "OnApplicationQuit");
@@ -107,6 +103,6 @@ namespace UnityEngine
 
     public static class SystemInfo
     {
-        public static string deviceUniqueIdentifier { get { return EngineHost.DeviceId; } }
+        public static string deviceUniqueIdentifier { get { return "px-stand-in-device"; } }
     }
 }

@@ -84,8 +84,7 @@ namespace UnityEngine.UI
         public virtual Color color { get { return m_Color; } set { m_Color = value; SetVerticesDirty(); } }
         public RectTransform rectTransform { get { return transform as RectTransform; } }
         public virtual void SetVerticesDirty() { dirty.Add(this); }
-        public virtual void SetAllDirty() { SetVerticesDirty(); }
-        protected override void OnEnable() { SetAllDirty(); }
+        protected override void OnEnable() { SetVerticesDirty(); }
 
         internal List<UIVertex> Rebuild()
         {
@@ -118,7 +117,7 @@ namespace UnityEngine.UI
     {
         [SerializeField] Sprite m_Sprite;
         [SerializeField] float m_FillAmount = 1f;
-        public Sprite sprite { get { return m_Sprite; } set { m_Sprite = value; SetAllDirty(); } }
+        public Sprite sprite { get { return m_Sprite; } set { m_Sprite = value; SetVerticesDirty(); } }
         public float fillAmount { get { return m_FillAmount; } set { m_FillAmount = Mathf.Clamp01(value); SetVerticesDirty(); } }
         public void SetNativeSize()
         {
@@ -129,7 +128,7 @@ namespace UnityEngine.UI
     public class RawImage : MaskableGraphic
     {
         [SerializeField] Texture m_Texture;
-        public Texture texture { get { return m_Texture; } set { m_Texture = value; SetAllDirty(); } }
+        public Texture texture { get { return m_Texture; } set { m_Texture = value; SetVerticesDirty(); } }
     }
 
     public class Text : MaskableGraphic

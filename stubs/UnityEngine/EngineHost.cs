@@ -74,9 +74,9 @@ namespace UnityEngine
             do Step(); while (clock < end);
         }
         public static void Quit() { Application.Quit(); }
-        /// <summary>A touch on the object: enter, down, (held for the seconds, frames running), up, click, exit.</summary>
+        /// <summary>A touch on the object: down, (held for the seconds, frames running), up, click, exit.</summary>
         public static void Tap(GameObject go, float holdSeconds = 0) { EventSystems.Pointer.Press(go, holdSeconds); }
-        /// <summary>A drag on the object by delta, spread over the frames: down, begin drag, drags, end drag, up.</summary>
+        /// <summary>A drag on the object by delta, spread over the frames: down, begin drag, drags, up.</summary>
         public static void Drag(GameObject go, Vector2 delta, int frames = 5) { EventSystems.Pointer.Drag(go, delta, frames); }
         /// <summary>The Graphic's vertices (triangle stream, 6 a quad) after its mesh modifiers; rebuilt if dirty.</summary>
         public static List<UI.UIVertex> Vertices(UI.Graphic g) { return g.IsDirty || g.mesh.Count == 0 ? g.Rebuild() : g.mesh; }

@@ -50,6 +50,7 @@ namespace DG.Tweening
         public void Kill(bool complete = false)
         {
             if (killed) return;
+            if (complete) { Apply(1f); onComplete?.Invoke(); }
             killed = true;
         }
         public bool IsActive() { return !killed; }

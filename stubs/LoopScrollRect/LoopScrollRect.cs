@@ -27,7 +27,7 @@ namespace UnityEngine.UI
                 cell.SetActive(true);
             }
             content.anchoredPosition = new Vector2(content.anchoredPosition.x, 0);
-            itemTypeStart = 0;
+            itemTypeStart = System.Math.Clamp(offset, 0, System.Math.Max(0, totalCount - shown));
             SendIndices();
         }
 

@@ -75,6 +75,7 @@ namespace PathologicalGames
             pp.despawned.RemoveAll(t => t == null);
             Transform inst;
             if (pp.despawned.Count > 0) { inst = pp.despawned[0]; pp.despawned.RemoveAt(0); }
+            else if (pp.limitInstances && pp.totalCount >= pp.limitAmount) return null;
             else inst = New(pp);
             pp.spawned.Add(inst);
             inst.SetParent(transform, false);
@@ -85,6 +86,7 @@ namespace PathologicalGames
 
         public void Despawn(Transform instance, float seconds, Transform parent)
         {
+            if (seconds > 0) { StartCoroutine(DespawnLater(instance, seconds, parent)); return; }
             var pp = prefabPools.FirstOrDefault(p => p.spawned.Contains(instance));
             if (pp == null) { Debug.LogError("SpawnPool " + poolName + ": " + instance.name + " wasn't spawned from this pool"); return; }
             pp.spawned.Remove(instance);
@@ -93,6 +95,12 @@ namespace PathologicalGames
             instance.SetParent(parent, false);
             instance.gameObject.SetActive(false);
             if (pp.cullDespawned && !pp.culling && pp.despawned.Count > pp.cullAbove) StartCoroutine(Cull(pp));
+        }
+
+        IEnumerator DespawnLater(Transform instance, float seconds, Transform parent)
+        {
+            yield return new WaitForSeconds(seconds);
+            Despawn(instance, 0, parent);
         }
 
         IEnumerator Cull(PrefabPool pp)

@@ -112,9 +112,19 @@ namespace DalneLio
                         prefabNames = CombatPrefabsPath;
                         break;
                 }
-                // For Pools.Empty, prefabNames stays null and CreatePrefabsInPool would throw on
-                // its Length.
-                yield return StartCoroutine(CreatePrefabsInPool(Pool, prefabNames));
+                // For Pools.Empty, prefabNames stays null and there is nothing to preload.
+                if (prefabNames == null)
+                {
+                    LoadProgress = 1f;
+                    if (_progressCallback != null)
+                    {
+                        _progressCallback(LoadProgress);
+                    }
+                }
+                else
+                {
+                    yield return StartCoroutine(CreatePrefabsInPool(Pool, prefabNames));
+                }
             }
             else
             {
@@ -328,6 +338,11 @@ namespace DalneLio
             if (specificPrefab == null)
             {
                 GameObject mainPoolObj = GameObject.Find(Pools.General.ToString());
+                SpawnPool generalPool = instance.ExisSpawnPool(Pools.General);
+                if (generalPool != null && generalPool.prefabs.TryGetValue(prefabName, out specificPrefab))
+                {
+                    return generalPool.Spawn(specificPrefab);
+                }
                 string path = null;
                 m_GeneralPrefabsNames.TryGetValue(prefabName, out path);
                 if (path == null)
@@ -350,9 +365,11 @@ namespace DalneLio
                 prefabPool.limitInstances = false;
                 //限制数量
                 prefabPool.limitAmount = 0;
-                Pool.CreatePrefabPool(prefabPool);
+                SpawnPool targetPool = generalPool != null ? generalPool : Pool;
+                targetPool.CreatePrefabPool(prefabPool);
+                return targetPool.Spawn(targetPool.prefabs[prefabName]);
             }
-            // Spawns from the active Pool even when the prefab came from the General name map.
+            // Spawns from the active Pool when it holds the prefab.
             return Pool.Spawn(Pool.prefabs[prefabName]);
         }
 

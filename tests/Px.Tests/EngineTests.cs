@@ -66,6 +66,18 @@ namespace Px.Tests
         }
 
         [Fact]
+        public void PoolEmptyLoadsAndAKeptGeneralPoolServesItsPrefabs()
+        {
+            Assert.Contains("progress 1\npool Empty: 0 prefabs", Play("pool init Empty"));
+            Play("pool init General", "pool init Combat keep");
+            Assert.Contains("spawned BagRoot001 under General", Play("pool spawn BagRoot"));
+            var despawn = Play("pool gdespawn BagRoot");
+            Assert.Contains("pool General: 28 prefabs, 0 spawned, 28 despawned", despawn);
+            Assert.Contains("pool Combat: 0 prefabs", despawn);
+            Assert.DoesNotContain("Error", EngineHost.Logs);
+        }
+
+        [Fact]
         public void PoolSpawnOfAnUnknownNameGivesNothing()
         {
             Play("pool init General");

@@ -27,7 +27,7 @@ namespace DalneLio.Px
         public static void Despawn(GameObject go)
         {
             if (_spawnedObjects.Remove(go))
-                PoolController.Despawn(go);
+                PoolController.GeneralDespawn(go.transform);
             else
                 Destroy(go);
         }

@@ -100,6 +100,8 @@ public class LetterSpacing : BaseMeshEffect
                 // when text is truncated or rich text tags produce no glyphs.
                 if (idx6 > verts.Count - 1)
                 {
+                    vh.Clear();
+                    vh.AddUIVertexTriangleStream(verts);
                     return;
                 }
 

@@ -59,6 +59,8 @@ namespace Px.Tests
             Assert.DoesNotContain("BagRootItemCell1", material);
             Assert.True(material.IndexOf("\"Titan Alloy\"") < material.IndexOf("\"Circuit Board\"") && material.IndexOf("\"Circuit Board\"") < material.IndexOf("\"Iron Plate\""));
             var misc = Play("tap " + Root + "Tabs/Misc", "frames 1", "tap " + Root + "Normal/List/Content/BagRootItemCell1/Item0", "screen");
+            // the Misc tab lists Wooden Chest (q2), Tech Chest (q4), Mystery Box (q3): chests sort by quality among themselves
+            Assert.True(misc.IndexOf("\"Tech Chest\"") < misc.IndexOf("\"Mystery Box\"") && misc.IndexOf("\"Mystery Box\"") < misc.IndexOf("\"Wooden Chest\""));
             Assert.Contains("Name  Text \"<color=#4ee44e>Storage Ticket</color>\"", misc);
             Assert.Contains("Info  Text \"Shows what you carry.\"", misc);
             Assert.Contains("UseButton  Button", misc);

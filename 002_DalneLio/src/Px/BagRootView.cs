@@ -264,8 +264,8 @@ public class BagRootView : NodeView
         //1)宝箱物品放最左边（三种宝箱类型）
         bool xIsChest = x is ChestModel || x is RandomChestModel || x is SkillEquipChestModel;
         bool yIsChest = y is ChestModel || y is RandomChestModel || y is SkillEquipChestModel;
-        // Any comparison involving a chest puts the chest first.
-        if (xIsChest || yIsChest)
+        // A chest compared with a non-chest goes first.
+        if (xIsChest != yIsChest)
         {
             return (!xIsChest) ? 1 : -1;
         }

@@ -79,6 +79,9 @@ namespace Px.Tests
             Assert.Contains("Name  Text \"Nova Shard\"", window.Substring(window.IndexOf("Window  {")));
             Assert.Contains("Count  Text \"x12\"", window.Substring(window.IndexOf("Window  {")));
             Assert.DoesNotContain("Window  {", Play("tap Bag/Window/CloseButton", "screen"));
+            // the window's view is reused: a single item (Storage Ticket, 1) shows no count
+            var single = Play("tap Bag/ForeGround/Tabs/Misc", "frames 1", "tap Bag/ForeGround/List/Content/BagItem", "wait 0.5", "screen");
+            Assert.Contains("Info  Text \"Shows what you carry.\"\n      Count  Text \"\"", single.Substring(single.IndexOf("Window  {")));
         }
 
         [Fact]

@@ -22,11 +22,15 @@ public class ItemDetailView : MonoBehaviour
         _itemModel = itemModel;
         _type = type;
 
-        // A single item shows no count. The text is never cleared here, so a reused view keeps its
+        // A single item shows no count. The text is cleared here, so a reused view drops its
         // old count.
         if (itemModel.Amount > 1)
         {
             ItemCount.text = "x" + itemModel.Amount;
+        }
+        else
+        {
+            ItemCount.text = string.Empty;
         }
 
         // Caps the display. Example: 1500 shows as "x999+".

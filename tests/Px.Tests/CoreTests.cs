@@ -48,6 +48,10 @@ namespace Px.Tests
             Assert.Contains("TimeOfDay 36000 (10:00:00), TimeOfServerDay 18000 (05:00:00), CurrentDateTime 2026-01-01 10:00:00, NowDateTimeWithEpoch 2026-01-01 05:00:00", o);
             Assert.Contains("time point 36000 reached at 10:00:00", o);
             Assert.DoesNotContain("time point 35000 reached", o);
+            // a second before midnight, then a second of real time: the date moves on
+            Play("time init 20454 86399 20400 18000");
+            System.Threading.Thread.Sleep(1100);
+            Assert.Contains("CurrentDateTime 2026-01-02 00:00:0", Play("time"));
         }
     }
 }

@@ -17,6 +17,8 @@ namespace DalneLio.Px
 
         int _orginTimeOfDay;
 
+        int _orginEpochDate;
+
 		int _orginTimeOfServerDay;
 
         /// <summary>
@@ -37,8 +39,9 @@ namespace DalneLio.Px
             get {
                 DateTime time = new DateTime(1970, 1, 1);
                 // Date as days since 1970-01-01 plus seconds into the day, on the server's day
-                // count.
-                return time.AddDays(EpochDate).AddSeconds(TimeOfDay);
+                // count. TimeOfDay is read first because it brings EpochDate up to date.
+                int timeOfDay = TimeOfDay;
+                return time.AddDays(EpochDate).AddSeconds(timeOfDay);
             }
         }
 
@@ -63,8 +66,8 @@ namespace DalneLio.Px
             // Server time is extrapolated from the local clock elapsed since InitByNetData, so
             // local clock changes shift it.
             int secondGap = (int)(LocalNow - _orginTimePoint).TotalSeconds;
-            // Wraps at midnight, but EpochDate is not advanced, so CurrentDateTime jumps back a
-            // day after local midnight passes.
+            // Wraps at midnight, and EpochDate advances by the number of midnights passed.
+            EpochDate = _orginEpochDate + (_orginTimeOfDay + secondGap) / 86400;
             _timeOfDay = (_orginTimeOfDay + secondGap) % 86400;
 			_timeOfServerDay = (_orginTimeOfServerDay + secondGap) % 86400;
         }
@@ -74,6 +77,7 @@ namespace DalneLio.Px
             Debug.LogError("现在是开服第"+(date - startDate) + "天");
             ServerDate = startDate;
             EpochDate = date;
+            _orginEpochDate = date;
             _orginTimeOfDay = time;
             _timeOfDay = time;
             _dateLine = dateLine;
@@ -102,7 +106,8 @@ namespace DalneLio.Px
         public DateTime GetNowDateTimeWithEpoch()
         {
             DateTime time = new DateTime(1970, 1, 1);
-            return time.AddDays(EpochDate).AddSeconds(TimeOfServerDay);
+            int timeOfServerDay = TimeOfServerDay;
+            return time.AddDays(EpochDate).AddSeconds(timeOfServerDay);
         }
 
         /// <summary>

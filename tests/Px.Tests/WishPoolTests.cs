@@ -35,6 +35,8 @@ namespace Px.Tests
             Assert.Contains("Cross  Image wish_cross\n          Describe  Text \"<color=red>Expired</color>\"", o);
             Assert.Contains("It is not time to make a wish yet.", LoggedIn.Play("tap " + View + "Slots/Slot1", "screen"));
             Assert.Contains("Amount  Text \"Get 1~3\"", LoggedIn.Play("tap " + View + "Slots/Slot0", "screen"));
+            // four rewards of 140: the list grows past its 420 to hold the last one
+            Assert.Equal(560f, UnityEngine.EngineHost.Find(View + "DetailPanel/List/Content").GetComponent<UnityEngine.RectTransform>().sizeDelta.y);
             var set = LoggedIn.Play("tap " + View + "DetailPanel/List/Content/ActivityWishPoolItem/SelectButton", "sync", "screen");
             Assert.Contains("Describe  Text \"<color=white>Get 1~3</color>\"", set);
             Assert.DoesNotContain("  DetailPanel", set);

@@ -356,9 +356,8 @@ namespace DalneLio.Px {
                 detailData.Init(_activityDatas[i], posIndex, OnClickSelectReward);
 
                 var celSize = _listRoot.cellSize;
-                // Ends as cellSize.y * (count - 1), the top offset of the last cell, not the full
-                // content height.
-                height = celSize.y * i;
+                // Ends as cellSize.y * count, the full content height including the last cell.
+                height = celSize.y * (i + 1);
                 _listRoot.CalculateLayoutInputVertical();
             }
 

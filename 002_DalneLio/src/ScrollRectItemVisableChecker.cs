@@ -123,6 +123,11 @@ public class ScrollRectItemVisableChecker : MonoBehaviour,IBeginDragHandler {
 		margRect2.yMin -= DistanceMarginForPreload;
 		margRect2.yMax += DistanceMarginForPreload;
 
+		if (gridLayout != null && gridLayout.enabled) {
+			LayoutRebuilder.ForceRebuildLayoutImmediate(Parent as RectTransform);
+			gridLayout.enabled = false;
+		}
+
         for (int i = 0; i < Parent.childCount; i++)
         {
 			RectTransform rect = Parent.GetChild(i) as RectTransform;

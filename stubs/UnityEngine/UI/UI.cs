@@ -279,6 +279,11 @@ namespace UnityEngine.UI
         public Vector2 cellSize = new Vector2(100, 100);
         public Vector2 spacing;
     }
+    // The stand-in's layout groups place nothing, so there is no layout to rebuild.
+    public static class LayoutRebuilder
+    {
+        public static void ForceRebuildLayoutImmediate(RectTransform layoutRoot) { }
+    }
     public class LayoutElement : UIBehaviour
     {
         public float preferredWidth = -1;

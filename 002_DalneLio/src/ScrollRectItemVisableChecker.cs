@@ -115,13 +115,13 @@ public class ScrollRectItemVisableChecker : MonoBehaviour,IBeginDragHandler {
        
 		LastPos = Parent.transform.localPosition.y;
         Rect margRect = VisibleRect.rect;
-        Rect margRect2 = VisibleRect.rect;
+        Rect preloadMargRect = VisibleRect.rect;
         
         margRect.yMin -= DistanceMarginForLoad;
         margRect.yMax += DistanceMarginForLoad;
 
-		margRect2.yMin -= DistanceMarginForPreload;
-		margRect2.yMax += DistanceMarginForPreload;
+		preloadMargRect.yMin -= DistanceMarginForPreload;
+		preloadMargRect.yMax += DistanceMarginForPreload;
 
 		if (gridLayout != null && gridLayout.enabled) {
 			LayoutRebuilder.ForceRebuildLayoutImmediate(Parent as RectTransform);
@@ -134,14 +134,14 @@ public class ScrollRectItemVisableChecker : MonoBehaviour,IBeginDragHandler {
 
 			// This is computed before the null check, so a child without a RectTransform would
 			// throw here rather than be skipped.
-			var rect1 = RectRelativeTo(rect, VisibleRect);
+			var relativeRect = RectRelativeTo(rect, VisibleRect);
 
             if (rect)
 			{  
-				if(rect1.Overlaps(margRect)){
+				if(relativeRect.Overlaps(margRect)){
 					Parent.GetChild(i).gameObject.SetActive(true);
 				}
-				else if(rect1.Overlaps(margRect2))
+				else if(relativeRect.Overlaps(preloadMargRect))
 				{
 					Parent.GetChild(i).gameObject.SetActive(false);
 				}

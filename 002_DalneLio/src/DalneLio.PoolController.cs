@@ -96,24 +96,24 @@ namespace DalneLio
                 // GeneralDespawn use to find it again.
                 Pool = PoolManager.Pools.Create(pool.ToString(), poolObj);
                 ExistPools.Add(Pool);
-                string[] prefabNames = null;
+                string[] prefabPaths = null;
                 switch (pool)
                 {
                     case Pools.General:
                         // Fills both the name-to-path map used by Spawn and the list of paths to
                         // preload.
                         SetGeneralPrefabsPath();
-                        prefabNames = GeneralPrefabsPath;
+                        prefabPaths = GeneralPrefabsPath;
                         break;
                     case Pools.Explore:
-                        prefabNames = ExplorePrefabsPath;
+                        prefabPaths = ExplorePrefabsPath;
                         break;
                     case Pools.Combat:
-                        prefabNames = CombatPrefabsPath;
+                        prefabPaths = CombatPrefabsPath;
                         break;
                 }
-                // For Pools.Empty, prefabNames stays null and there is nothing to preload.
-                if (prefabNames == null)
+                // For Pools.Empty, prefabPaths stays null and there is nothing to preload.
+                if (prefabPaths == null)
                 {
                     LoadProgress = 1f;
                     if (_progressCallback != null)
@@ -123,7 +123,7 @@ namespace DalneLio
                 }
                 else
                 {
-                    yield return StartCoroutine(CreatePrefabsInPool(Pool, prefabNames));
+                    yield return StartCoroutine(CreatePrefabsInPool(Pool, prefabPaths));
                 }
             }
             else
@@ -275,29 +275,29 @@ namespace DalneLio
             GC.Collect();
         }
 
-        private IEnumerator CreatePrefabsInPool(SpawnPool pool, string[] prefabNames)
+        private IEnumerator CreatePrefabsInPool(SpawnPool pool, string[] prefabPaths)
         {
-            for (int i = 0; i < prefabNames.Length; i++)
+            for (int i = 0; i < prefabPaths.Length; i++)
             {
                 // An empty entry ends preloading early, but progress is still measured against the
                 // full array length, so it will not reach 1.
-                if (string.IsNullOrEmpty(prefabNames[i]))
+                if (string.IsNullOrEmpty(prefabPaths[i]))
                 {
                     break;
                 }
 
                 float startTime = Time.time;
 
-                yield return StartCoroutine(CreatePrefab(pool, prefabNames[i]));
+                yield return StartCoroutine(CreatePrefab(pool, prefabPaths[i]));
 
                 // Progress after the i-th prefab. With 27 paths it is 1/27 after the first and 1.0
                 // after the last.
-                LoadProgress = (i + 1f) / prefabNames.Length;
+                LoadProgress = (i + 1f) / prefabPaths.Length;
                 if (_progressCallback != null)
                 {
                     _progressCallback(LoadProgress);
                 }
-                Debug.Log("Progress: " + LoadProgress + ",loaded:" + prefabNames[i] + ",Time:" + (Time.time - startTime));
+                Debug.Log("Progress: " + LoadProgress + ",loaded:" + prefabPaths[i] + ",Time:" + (Time.time - startTime));
             }
         }
 

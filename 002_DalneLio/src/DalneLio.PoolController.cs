@@ -401,10 +401,10 @@ namespace DalneLio
         {
             // A General pool, if one exists, takes precedence over the active pool, so UI spawned
             // under General goes back there.
-            SpawnPool instancePool = instance.ExisSpawnPool(Pools.General);
-            if (instancePool != null)//考虑General资源在业务上是单例。
+            SpawnPool generalPool = instance.ExisSpawnPool(Pools.General);
+            if (generalPool != null)//考虑General资源在业务上是单例。
             {
-                instancePool.Despawn(obj, time, instancePool.transform);
+                generalPool.Despawn(obj, time, generalPool.transform);
             }
             else
             {

@@ -14,8 +14,7 @@ namespace DalneLio.Px
     {
         public static DataVersion GetDataVersion()
         {
-            ConfigFile file = new ConfigFile(SingletonBase<ConfigFileReader>.Instance.GetConfigFileText("dataVersion"));
-            return new DataVersion { Version = file.GetValue<string>(0, "version") };
+            return new DataVersion { Version = new ConfigFile(SingletonBase<ConfigFileReader>.Instance.GetConfigFileText("dataVersion")).GetValue<string>(0, "version") };
         }
     }
 }

@@ -36,8 +36,7 @@ namespace DalneLio.Px
         /// </summary>
         public IEnumerator HttpPostMethod(string[] response, string url, Dictionary<string, string> form)
         {
-            Task<HttpResponseMessage> task = Client.PostAsync(url, new FormUrlEncodedContent(form));
-            yield return CoroutineUtil.StartMonoCoroutine(ReadResponse(task, response));
+            yield return CoroutineUtil.StartMonoCoroutine(ReadResponse(Client.PostAsync(url, new FormUrlEncodedContent(form)), response));
         }
 
         private static IEnumerator ReadResponse(Task<HttpResponseMessage> task, string[] response)

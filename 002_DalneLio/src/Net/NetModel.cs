@@ -22,8 +22,7 @@ namespace DalneLio.Px
             {
                 if (_loginGameServerData == null)
                 {
-                    TextAsset settings = Resources.Load<TextAsset>("ServerSettings");
-                    _loginGameServerData = JsonReader.Deserialize<ServerSettings>(settings.text).LoginGameServer;
+                    _loginGameServerData = JsonReader.Deserialize<ServerSettings>(Resources.Load<TextAsset>("ServerSettings").text).LoginGameServer;
                 }
                 return _loginGameServerData;
             }

@@ -6,9 +6,9 @@ namespace Px.Tests
 {
     public class ChallengeTests
     {
-        const string C = "PoolController/General/ChallengeRoot/";
-        const string Team = C + "Front/TeamCreate/";
-        const string Arena = C + "Front/EnemyRoot/EnemyArena/";
+        const string Root = "PoolController/General/ChallengeRoot/";
+        const string Team = Root + "Front/TeamCreate/";
+        const string Arena = Root + "Front/EnemyRoot/EnemyArena/";
         const string Array = "PoolController/General/BattleArrayRoot/";
         // floor 2 (index 1) of 10, Luna (102) hurt, Titan (108) fallen; floors below 4 can be swept; floor index 2 is a Strengthen floor
         const string Start = "{'currentFloor': 1, 'stars': 12, 'todayScore': 340, 'atkGain': 5, 'heroStats': [{'key': 102, 'value': 600}, {'key': 108, 'value': 0}], 'sweepFloor': 4}";
@@ -57,22 +57,22 @@ namespace Px.Tests
         public void SweepShowsItsRewardsAndClosingThemMovesUpAFloor()
         {
             Open(Start);
-            var rewards = Play("tap " + Arena + "SkipButton", "tap " + C + "Popups/SkipView/ConfirmButton", "sync", "screen");
+            var rewards = Play("tap " + Arena + "SkipButton", "tap " + Root + "Popups/SkipView/ConfirmButton", "sync", "screen");
             Assert.Contains("Title  Text \"Rewards\"", rewards);
             Assert.Contains("Amount  Text \"150\"", rewards);
-            var up = Play("tap " + C + "Windows/RewardWindow001/CloseButton", "wait 3", "challenge", "screen");
+            var up = Play("tap " + Root + "Windows/RewardWindow001/CloseButton", "wait 3", "challenge", "screen");
             Assert.Contains("floor 3 of 10 (Strengthen)", up);
             Assert.Contains("Value  Text \"3\"", up);
             Assert.Contains("Silver  Text \"1650\"", up);
             Assert.Contains("RedDot  Image", up);
-            Assert.Contains("List  Text \"2  Silver x150  Iron Plate x1\"", Play("tap " + C + "Front/Bottom/History", "screen"));
+            Assert.Contains("List  Text \"2  Silver x150  Iron Plate x1\"", Play("tap " + Root + "Front/Bottom/History", "screen"));
         }
 
         [Fact]
         public void SweepAtTheSweepFloorIsRefusedWithATip()
         {
             Open("{'currentFloor': 3, 'sweepFloor': 3}");
-            var o = Play("tap " + Arena + "SkipButton", "tap " + C + "Popups/SkipView/ConfirmButton", "sync", "challenge", "screen");
+            var o = Play("tap " + Arena + "SkipButton", "tap " + Root + "Popups/SkipView/ConfirmButton", "sync", "challenge", "screen");
             Assert.Contains("Tips This floor cannot be swept.", UnityEngine.EngineHost.Logs);
             Assert.Contains("floor 4 of 10", o);
             Assert.DoesNotContain("RewardWindow", o);
@@ -82,14 +82,14 @@ namespace Px.Tests
         public void SideWindowsOpen()
         {
             Open(Start);
-            var o = Play("tap " + C + "Front/Bottom/Help", "tap " + C + "Front/Bottom/History", "tap " + C + "Front/Bottom/Ranking",
-                "tap " + C + "Front/Bottom/Attribute", "tap " + Arena + "SkipButton", "screen");
+            var o = Play("tap " + Root + "Front/Bottom/Help", "tap " + Root + "Front/Bottom/History", "tap " + Root + "Front/Bottom/Ranking",
+                "tap " + Root + "Front/Bottom/Attribute", "tap " + Arena + "SkipButton", "screen");
             Assert.Contains("Title  Text \"Challenge Tower\"", o);
             Assert.Contains("HistoryWindow  {ChallengeRewardHistory}", o);
             Assert.Contains("TopFloor  Text \"4\"", o);
             Assert.Contains("Atk  Text \"+5%\"", o);
             Assert.Contains("SkipView  {ChallengeSkipView}", o);
-            Assert.Contains("Title  Text \"Challenge Shop\"", Play("tap " + C + "Front/Bottom/Shop", "screen"));
+            Assert.Contains("Title  Text \"Challenge Shop\"", Play("tap " + Root + "Front/Bottom/Shop", "screen"));
         }
 
         [Fact]
@@ -97,8 +97,8 @@ namespace Px.Tests
         {
             Open("{'currentFloor': 2, 'stars': 12, 'sweepFloor': 4}");
             // the first close only closes the difficulty chooser that tapping the enemy opened
-            Assert.Contains("Name  Text \"Supply Depot\"", Play("tap " + Arena + "EnemyShow", "tap " + Team + "QuickSetTeam", "tap " + C + "CloseButton", "screen"));
-            var o = Play("tap " + C + "CloseButton", "sync", "challenge", "screen");
+            Assert.Contains("Name  Text \"Supply Depot\"", Play("tap " + Arena + "EnemyShow", "tap " + Team + "QuickSetTeam", "tap " + Root + "CloseButton", "screen"));
+            var o = Play("tap " + Root + "CloseButton", "sync", "challenge", "screen");
             Assert.DoesNotContain("ChallengeRoot  {Canvas}", o);
             Assert.Contains("floor 4 of 10 (Normal), stars 12, score 0, attack +0%", o);
             Assert.Contains("team [], hp 0/0", o);
@@ -111,7 +111,7 @@ namespace Px.Tests
             var o = Open("{'currentFloor': 1, 'team': [105, 102], 'heroStats': [{'key': 102, 'value': 600}]}");
             Assert.Contains("Text  Text \"2600/3500\"", Play("wait 1", "screen"));
             Assert.Contains("Text  Text \"This hero is already in the team.\"", Play("tap " + Arena + "EnemyShow", "tap " + Team + "Head1", "screen"));
-            Assert.Contains("team [Orion 2000/2000, Luna 600/1500], hp 2600/3500, rating 4700, joined battle", Play("tap " + C + "CloseButton", "challenge"));
+            Assert.Contains("team [Orion 2000/2000, Luna 600/1500], hp 2600/3500, rating 4700, joined battle", Play("tap " + Root + "CloseButton", "challenge"));
         }
     }
 }

@@ -87,8 +87,7 @@ namespace Px.Tests
         public void RedBagPushIsAGuildEntryWithTheTemplateName()
         {
             Login("guest");
-            var o = LoggedIn.Play("push redbag 2 Ace");
-            Assert.Contains("heard TEXT_GUILD System: Ace sent a Guild Red Packet, grab it now! (", o);
+            Assert.Contains("heard TEXT_GUILD System: Ace sent a Guild Red Packet, grab it now! (", LoggedIn.Play("push redbag 2 Ace"));
             Assert.False(((ChatDetailRedPacketData)ChatModel.Instance.GuildTalks.Peek()).IsSystemRedPacket);
         }
 

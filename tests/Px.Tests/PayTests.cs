@@ -87,8 +87,7 @@ namespace Px.Tests
         {
             Guest();
             int diamonds = PlayerModel.Instance.Diamond;
-            var o = LoggedIn.Play("push gift 99 60");
-            Assert.Contains("arrived: 99", o);
+            Assert.Contains("arrived: 99", LoggedIn.Play("push gift 99 60"));
             Assert.Equal("Gift: 60 diamonds", MailModel.Instance.Mails.Last().Title);
             Assert.Equal(diamonds, PlayerModel.Instance.Diamond);
         }
@@ -112,8 +111,7 @@ namespace Px.Tests
         public void BluePayStoreItemBuysThroughPayModel()
         {
             Guest();
-            var o = LoggedIn.Play("bluepay px.diamond.60 px.diamond.60", "tap BluePaySelectPanel/OneLevelPanel/Item0");
-            Assert.Contains("pay failed: " + StoreBilling.Cancelled, o);
+            Assert.Contains("pay failed: " + StoreBilling.Cancelled, LoggedIn.Play("bluepay px.diamond.60 px.diamond.60", "tap BluePaySelectPanel/OneLevelPanel/Item0"));
         }
 
         [Fact]

@@ -138,8 +138,7 @@ namespace UnityEngine
             if (m == null) return false;
             try
             {
-                var r = m.Invoke(c, m.GetParameters().Length == 1 ? new[] { arg } : null);
-                if (r is IEnumerator e && c is MonoBehaviour mb) mb.StartCoroutine(e);
+                if (m.Invoke(c, m.GetParameters().Length == 1 ? new[] { arg } : null) is IEnumerator e && c is MonoBehaviour mb) mb.StartCoroutine(e);
             }
             catch (TargetInvocationException e) { Debug.LogException(e.InnerException); }
             return true;

@@ -75,7 +75,6 @@ namespace UnityEngine
             set
             {
                 if (m_Enabled == value) return;
-                bool was = isActiveAndEnabled;
                 m_Enabled = value;
                 if (go != null && go.activeInHierarchy && !go.IsAsset && awoken) EngineHost.Send(this, value ? "OnEnable" : "OnDisable");
                 else if (value && go != null && go.activeInHierarchy && !go.IsAsset) EngineHost.Wake(this);

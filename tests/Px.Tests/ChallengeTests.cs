@@ -108,7 +108,7 @@ namespace Px.Tests
         [Fact]
         public void AJoinedTeamIsKeptAndItsFilledSlotsAreLocked()
         {
-            var o = Open("{'currentFloor': 1, 'team': [105, 102], 'heroStats': [{'key': 102, 'value': 600}]}");
+            Open("{'currentFloor': 1, 'team': [105, 102], 'heroStats': [{'key': 102, 'value': 600}]}");
             Assert.Contains("Text  Text \"2600/3500\"", Play("wait 1", "screen"));
             Assert.Contains("Text  Text \"This hero is already in the team.\"", Play("tap " + Arena + "EnemyShow", "tap " + Team + "Head1", "screen"));
             Assert.Contains("team [Orion 2000/2000, Luna 600/1500], hp 2600/3500, rating 4700, joined battle", Play("tap " + Root + "CloseButton", "challenge"));

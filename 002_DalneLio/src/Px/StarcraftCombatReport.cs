@@ -315,22 +315,22 @@ namespace DalneLio.Px
                     // example, HpBeforeBattle 80, HpAfterBattle 40 and 4 heroes give (80 - 40) / 4
                     // / 100 = 0.1, so the bar falls 0.8, 0.7, 0.6, 0.5, 0.4. This assumes the bar
                     // started at HpBeforeBattle / 100, as set in Init.
-                    float nowFloat = ((float)battledata.HpBeforeBattle - battledata.HpAfterBattle) / battledata.Heros.Count / 100; //每个武将的血量百分比
+                    float hpDropPerHero = ((float)battledata.HpBeforeBattle - battledata.HpAfterBattle) / battledata.Heros.Count / 100; //每个武将的血量百分比
                     if (scrollRect == LeftScrollRect)
                     {
-                        float lastFloat = LeftPlayerSlider.value - nowFloat;
-                        Debug.LogError("-leftnowFloat-->" + lastFloat);
-                        LeftPlayerHpPercentText.text = string.Format("{0:P1}", (lastFloat));
-                        LeftPlayerSlider.value = lastFloat;
+                        float newHp = LeftPlayerSlider.value - hpDropPerHero;
+                        Debug.LogError("-leftnowFloat-->" + newHp);
+                        LeftPlayerHpPercentText.text = string.Format("{0:P1}", (newHp));
+                        LeftPlayerSlider.value = newHp;
                     }
                     else
                     {
                         
 
-                        float lastFloat = RightPlayerSlider.value - nowFloat;
-                        Debug.LogError("-rightnowFloat-->" + lastFloat);
-                        RightPlayerHpPercentText.text = string.Format("{0:P1}", (lastFloat));
-                        RightPlayerSlider.value = lastFloat;
+                        float newHp = RightPlayerSlider.value - hpDropPerHero;
+                        Debug.LogError("-rightnowFloat-->" + newHp);
+                        RightPlayerHpPercentText.text = string.Format("{0:P1}", (newHp));
+                        RightPlayerSlider.value = newHp;
                     }
                     // heroIndex is the parameter captured by this callback, so the increment only
                     // affects the recursive call below.

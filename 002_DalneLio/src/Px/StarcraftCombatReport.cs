@@ -358,11 +358,9 @@ namespace DalneLio.Px
                         // recalculated after the reparenting.
                         StartCoroutine(DelayToInvoke.DelayOneFrameToInvokeDo(() =>
                         {
-                           Vector2 sizeDelta =  scrollRect.content.GetComponent<RectTransform>().sizeDelta;
-                           
                            // This shifts the content by half the overflow. For example, content
                            // 900 high in a 500 high viewport gives (900 - 500) / 2 * -1 = -200.
-                           float MovePos = (sizeDelta.y - scrollRect.transform.GetComponent<RectTransform>().sizeDelta.y) /2 * (-1);
+                           float MovePos = (scrollRect.content.GetComponent<RectTransform>().sizeDelta.y - scrollRect.transform.GetComponent<RectTransform>().sizeDelta.y) /2 * (-1);
                            scrollRect.content.localPosition += new Vector3(0, MovePos, 0);
                         }));
                         afterMoveHeroItemList.Clear();

@@ -352,12 +352,10 @@ namespace DalneLio.Px {
             _listRoot.GetComponent<LayoutGroup>().enabled = true;
 
             for (int i = 0; i < _activityDatas.Count; ++i) {
-                var detailData = Utils.AddChild(_listRoot.gameObject, _selectDetailItemPrefab).GetComponent<ActivityWishPoolItemView>();
-                detailData.Init(_activityDatas[i], posIndex, OnClickSelectReward);
+                Utils.AddChild(_listRoot.gameObject, _selectDetailItemPrefab).GetComponent<ActivityWishPoolItemView>().Init(_activityDatas[i], posIndex, OnClickSelectReward);
 
-                var celSize = _listRoot.cellSize;
                 // Ends as cellSize.y * count, the full content height including the last cell.
-                height = celSize.y * (i + 1);
+                height = _listRoot.cellSize.y * (i + 1);
                 _listRoot.CalculateLayoutInputVertical();
             }
 

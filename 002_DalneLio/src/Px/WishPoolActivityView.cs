@@ -172,8 +172,8 @@ namespace DalneLio.Px {
 
             // Width of count cells plus the gaps between them. For example, 4 cells of 100 with
             // spacing 10 gives 4*100 + 3*10 = 430. An empty list gives -spacing.
-            var maxCellSize = count * _itemElementLayout.preferredWidth + (count - 1) * _containerHorizontalLayout.spacing;
-            _generalRewardPoolContainer.sizeDelta = new Vector2(maxCellSize, _generalRewardPoolContainer.sizeDelta.y);
+            var containerWidth = count * _itemElementLayout.preferredWidth + (count - 1) * _containerHorizontalLayout.spacing;
+            _generalRewardPoolContainer.sizeDelta = new Vector2(containerWidth, _generalRewardPoolContainer.sizeDelta.y);
         }
 
         private void InitAnRewardItem(ItemModel item) {
@@ -335,7 +335,7 @@ namespace DalneLio.Px {
             _selectDetailPanel.gameObject.SetActive(false);
         }
 
-        private void InitSelectDtailPanel(int posIndex,List<WishPoolRewardData> _activityDatas) {
+        private void InitSelectDtailPanel(int posIndex,List<WishPoolRewardData> rewardList) {
             float height = 0f;
 
             // Destroy is deferred until the end of the frame, so the old children still count in
@@ -351,8 +351,8 @@ namespace DalneLio.Px {
 
             _listRoot.GetComponent<LayoutGroup>().enabled = true;
 
-            for (int i = 0; i < _activityDatas.Count; ++i) {
-                Utils.AddChild(_listRoot.gameObject, _selectDetailItemPrefab).GetComponent<ActivityWishPoolItemView>().Init(_activityDatas[i], posIndex, OnClickSelectReward);
+            for (int i = 0; i < rewardList.Count; ++i) {
+                Utils.AddChild(_listRoot.gameObject, _selectDetailItemPrefab).GetComponent<ActivityWishPoolItemView>().Init(rewardList[i], posIndex, OnClickSelectReward);
 
                 // Ends as cellSize.y * count, the full content height including the last cell.
                 height = _listRoot.cellSize.y * (i + 1);

@@ -16,10 +16,10 @@ namespace DalneLio.Px
 
         private bool _useAccountHandler;
 
-        public TestAccountHandler(AccountGetter getter, AbstractAccountHandler account)
+        public TestAccountHandler(AccountGetter getter, AbstractAccountHandler accountHandler)
         {
             _getter = getter;
-            _accountHandler = account;
+            _accountHandler = accountHandler;
         }
 
         public override string GetLoginMethondName()

@@ -114,7 +114,7 @@ public class BagRandomChessItemUseDialogView : MonoBehaviour {
    public static void Craete(Transform parent, ItemModel itemModelData,UnityAction closeAction)
    {
        GameObject prefb = Resources.Load<GameObject>("Bag/BagRandomChessItemUseDialog");
-       GameObject obj = GameObject.Instantiate(prefb) as GameObject;
+       GameObject obj = GameObject.Instantiate(prefb);
        obj.transform.SetParent(parent, false);
        obj.GetComponent<BagRandomChessItemUseDialogView>().InitView(itemModelData, closeAction);
    }

@@ -137,8 +137,7 @@ public class BagRandomChessItemUseDialogView : MonoBehaviour {
            return 0;
        else
        {
-           int maxLimitCount = minValue/_needKeyItemModel.Amount;
-           return maxLimitCount;
+           return minValue/_needKeyItemModel.Amount;
        }
    }
 

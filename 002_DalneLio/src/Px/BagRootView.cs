@@ -187,20 +187,20 @@ public class BagRootView : NodeView
         }
     }
 
-    public void ShowCurrenItemIconInfo(ItemModel itemIcon)
+    public void ShowCurrenItemIconInfo(ItemModel itemModel)
     {
-       _currentModel = itemIcon;
-        _itemIcon.Init(itemIcon, false, null);
+       _currentModel = itemModel;
+        _itemIcon.Init(itemModel, false, null);
         //名称
-        _itemIconName.text = DataConvertUtility.SetStringColor(itemIcon.Name, DataConvertUtility.QualityToColor((QualityType)(itemIcon.Quality-1)));
+        _itemIconName.text = DataConvertUtility.SetStringColor(itemModel.Name, DataConvertUtility.QualityToColor((QualityType)(itemModel.Quality-1)));
         //数量
-        _itemIconNumTxt.text = itemIcon.Amount.ToString();
+        _itemIconNumTxt.text = itemModel.Amount.ToString();
 
-        _itmeIconInfoTxt.text = itemIcon.Info;
+        _itmeIconInfoTxt.text = itemModel.Info;
         
         //按钮
-        _useItemIconBtn.gameObject.SetActive((itemIcon is IGotoable && ((itemIcon as IGotoable).Goto.IsNOTNullOrEmpty())) ||
-                                             ((itemIcon.Type == ItemType.Chest) || (itemIcon.Type == ItemType.RandomChest) || (itemIcon.Type == ItemType.SkillEquipChets)));
+        _useItemIconBtn.gameObject.SetActive((itemModel is IGotoable && ((itemModel as IGotoable).Goto.IsNOTNullOrEmpty())) ||
+                                             ((itemModel.Type == ItemType.Chest) || (itemModel.Type == ItemType.RandomChest) || (itemModel.Type == ItemType.SkillEquipChets)));
     }
 
 

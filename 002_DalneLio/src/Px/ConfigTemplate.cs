@@ -72,20 +72,20 @@ namespace DalneLio.Px
 
         public static ConfigTemplate CreateConfigTemplate(ConfigFile configFile)
         {
-            var storeConfigTemplate = new ConfigTemplate();
-            storeConfigTemplate.StoreRefreshTime                 = configFile.GetValue<int>   ( 0, JsonKeyStoreRefreshTime );
-            storeConfigTemplate.ChallengeRatio                   = (float) configFile.GetValue<double>( 0, "challengeRatio" );
-            storeConfigTemplate.EquipStarDownCost                = configFile.GetValue<int>   ( 0, "equipStarDownDiamonds" );
-            storeConfigTemplate.MsgSendCd                        = configFile.GetValue<int>   ( 0, "sendCd" );
-            storeConfigTemplate.MsgCountForMute                  = configFile.GetValue<int>   ( 0, "muteMsgCount" );
-            storeConfigTemplate.MsgTimeForMute                   = configFile.GetValue<int>   ( 0, "muteMsgTime" );
-            storeConfigTemplate.MuteTotalTime                    = configFile.GetValue<int>   ( 0, "muteTotalTime" );
-            storeConfigTemplate.SkillLableRedDotHideLevel        = int.Parse( configFile.GetValue<string>( 0, "skillLableRedDotHideLevel" ) );
-            storeConfigTemplate.PrivateChatChannelMsgMaxAmount   = int.Parse( configFile.GetValue<string>( 0, "privateChatChannelMsgMaxAmount" ) );
-            storeConfigTemplate.HeroSlotsUnlockLevel             = GetHeroSlotsUnlockLevelFromString( configFile.GetValue<string>( 0, "heroSlotsUnlockLevel" ) );
+            var configTemplate = new ConfigTemplate();
+            configTemplate.StoreRefreshTime                 = configFile.GetValue<int>   ( 0, JsonKeyStoreRefreshTime );
+            configTemplate.ChallengeRatio                   = (float) configFile.GetValue<double>( 0, "challengeRatio" );
+            configTemplate.EquipStarDownCost                = configFile.GetValue<int>   ( 0, "equipStarDownDiamonds" );
+            configTemplate.MsgSendCd                        = configFile.GetValue<int>   ( 0, "sendCd" );
+            configTemplate.MsgCountForMute                  = configFile.GetValue<int>   ( 0, "muteMsgCount" );
+            configTemplate.MsgTimeForMute                   = configFile.GetValue<int>   ( 0, "muteMsgTime" );
+            configTemplate.MuteTotalTime                    = configFile.GetValue<int>   ( 0, "muteTotalTime" );
+            configTemplate.SkillLableRedDotHideLevel        = int.Parse( configFile.GetValue<string>( 0, "skillLableRedDotHideLevel" ) );
+            configTemplate.PrivateChatChannelMsgMaxAmount   = int.Parse( configFile.GetValue<string>( 0, "privateChatChannelMsgMaxAmount" ) );
+            configTemplate.HeroSlotsUnlockLevel             = GetHeroSlotsUnlockLevelFromString( configFile.GetValue<string>( 0, "heroSlotsUnlockLevel" ) );
 
 
-            return storeConfigTemplate;
+            return configTemplate;
         }
 
         private static int[] GetHeroSlotsUnlockLevelFromString(string orginString)

@@ -346,7 +346,7 @@ namespace DalneLio.Px
 		/// <summary>
 		/// 关卡通过属性上升提示
 		/// </summary>
-		public void ShowAdditionFx(int i){
+		public void ShowAdditionFx(int value){
 			foreach (var item in _heroGraphics) 
 			{
 				if (null != item) 
@@ -357,10 +357,10 @@ namespace DalneLio.Px
 					GameObject go = Instantiate(request.asset) as GameObject;
 					go.transform.SetParent(item.transform,false);
 					go.transform.localPosition = new Vector3(0,0,0);
-					go.GetComponent<AddFx>().Show(i);
+					go.GetComponent<AddFx>().Show(value);
 
-					ResourceRequest request2 = Resources.LoadAsync<GameObject>("Char_up_nowords");
-					GameObject fx = Instantiate(request2.asset) as GameObject;
+					ResourceRequest fxRequest = Resources.LoadAsync<GameObject>("Char_up_nowords");
+					GameObject fx = Instantiate(fxRequest.asset) as GameObject;
 					fx.transform.SetParent(item.transform,false);
 					fx.transform.localPosition = new Vector3(0,0,0);
 					Destroy(fx,5.0f);
@@ -685,7 +685,7 @@ namespace DalneLio.Px
 
 				// Render queue offsets per slot, so overlapping heroes draw in a fixed
 				// front-to-back order. This assumes at most six heroes.
-				int[] _index = { 1, 0, 4, 3, 2, 5 };
+				int[] _renderQueueOffsets = { 1, 0, 4, 3, 2, 5 };
 				if (_newHeroIds.Contains (heroModels [i].Id)) {
 					//第一次上场英雄 位置表现变化
 					HeroEnterAnimation (_heroAddSlots [i].transform);
@@ -696,7 +696,7 @@ namespace DalneLio.Px
 				_heroSkeletonAnimations [i] = _heroGraphics [i].GetComponent<SkeletonAnimation> ();
 				_heroGraphics [i].transform.localPosition = Vector3.zero;
 				_heroGraphics [i].transform.localScale = Vector3.one * heroModels [i].HeroTemplate.Scale;
-				yield return CoroutineUtil.StartMonoCoroutine (Utils.CoAddRenderQueueComponent (_heroGraphics [i], 3020 + _index [i]));
+				yield return CoroutineUtil.StartMonoCoroutine (Utils.CoAddRenderQueueComponent (_heroGraphics [i], 3020 + _renderQueueOffsets [i]));
 
 			}
 			RefreshHp ();

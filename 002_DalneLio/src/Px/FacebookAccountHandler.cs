@@ -39,10 +39,10 @@ namespace DalneLio.Px
             }
             else
             {
-                List<string> lp = new List<string>();
-                lp.Add("public_profile");
-                lp.Add("email");
-                FB.LogInWithReadPermissions(lp, result =>
+                List<string> permissions = new List<string>();
+                permissions.Add("public_profile");
+                permissions.Add("email");
+                FB.LogInWithReadPermissions(permissions, result =>
                 {
                     if (FB.IsLoggedIn)
                     {

@@ -277,9 +277,9 @@ namespace DalneLio.Px
 
                 SingletonBase<GuildTaskModel>.Instance.TopLevelOfServer = message.BestLevel;
 
-                SingletonBase<PlayerModel>.Instance.InitByNetData(message.Role, (ri1) =>
+                SingletonBase<PlayerModel>.Instance.InitByNetData(message.Role, (initResponse) =>
                 {
-                    if (ri1.IsSuccess)
+                    if (initResponse.IsSuccess)
                     {
                         SingletonBase<GlobalMessage>.Instance.PlayerActivityPulled.Invoke();
                         SingletonBase<ChatModel>.Instance.Connect(tKToken);
@@ -287,7 +287,7 @@ namespace DalneLio.Px
                     }
                     else
                     {
-                        callBack.Invoke(ri1, false);
+                        callBack.Invoke(initResponse, false);
                     }
                 });
             }
